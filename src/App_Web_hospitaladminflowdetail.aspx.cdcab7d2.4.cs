@@ -1,7 +1,7 @@
 namespace ASP {
     using System.Drawing;
     using System.Web;
-    using System.Web.HtmlControls;
+    using System.Web.UI.HtmlControls;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;

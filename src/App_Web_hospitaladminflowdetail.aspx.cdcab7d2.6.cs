@@ -17,8 +17,7 @@ namespace ASP {
     using ASP;
 
     
-    [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, System.Web.IHttpHandler {
+    public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, System.Web.IHttpHandler {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control878(System.Web.UI.WebControls.ListItemCollection __ctrl) {
             System.Web.UI.WebControls.ListItem @__ctrl1;

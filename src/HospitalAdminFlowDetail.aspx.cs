@@ -6,9 +6,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data.SqlClient;
-using system;
 
-public class HospitalAdminFlowDetail : System.Web.UI.Page
+public partial class HospitalAdminFlowDetail : System.Web.UI.Page
 {
 	protected System.Web.UI.WebControls.Label lblmsg;
 	protected System.Web.UI.WebControls.ListBox lst_timesearch;

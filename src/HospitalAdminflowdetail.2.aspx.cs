@@ -16,7 +16,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     private Bed objBed = new Bed();
     DataAccess objData = new DataAccess();
 
-    protected void Page_Load(object sender, EventArgs e)
+    protected void Page_Load_Bed(object sender, EventArgs e)
     {
         if (!IsPostBack)
         {
@@ -49,7 +49,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
             this.objBed.BName = this.txtbuiding.Text;
             this.objBed.Floor = this.txtfloor.Text;
             this.objBed.RName = this.txtroom.Text;
-            this.objBed.Type = this.TextBox8.Text;
+            this.objBed.Type = this.TextBox6.Text;
             this.objBed.GenderType = this.DropDownList1.SelectedValue;
             this.objBed.BedNo = this.TextBox7.Text;
             this.objBed.Charges = this.TextBox3.Text;
@@ -74,7 +74,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
             this.drpcategory.SelectedIndex = this.drpcategory.Items.IndexOf(this.drpcategory.Items.FindByText("Health care"));
 
             this.ClearControls();
-            this.Label11.Text = "Bed Details Saved";
+            this.lblmsgbed.Text = "Bed Details Saved";
         }
         catch (Exception Ex)
         {
@@ -92,7 +92,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
         this.objBed.BName = this.txtbuiding.Text;
         this.objBed.Floor = this.txtfloor.Text;
         this.objBed.RName = this.txtroom.Text;
-        this.objBed.Type = this.TextBox8.Text;
+        this.objBed.Type = this.TextBox6.Text;
         this.objBed.GenderType = this.DropDownList1.SelectedValue;
         this.objBed.BedNo = this.TextBox7.Text;
         this.objBed.Charges = this.TextBox3.Text;

@@ -11,7 +11,7 @@ namespace ASP
 	{
 		private const string CellIndent = "\r\n                                                                                ";
 
-		private System.Web.UI.WebControls.LinkButton BuildEditServiceLink()
+		private System.Web.UI.WebControls.LinkButton __BuildControllk_edit_service()
 		{
 			System.Web.UI.WebControls.LinkButton link = new System.Web.UI.WebControls.LinkButton();
 			lk_edit_service = link;
@@ -26,7 +26,7 @@ namespace ASP
 			return link;
 		}
 
-		private System.Web.UI.WebControls.Label BuildServiceMessageLabel()
+		private System.Web.UI.WebControls.Label __BuildControllblmsg_service()
 		{
 			System.Web.UI.WebControls.Label label = new System.Web.UI.WebControls.Label();
 			lblmsg_service = label;
@@ -54,7 +54,7 @@ namespace ASP
 			cells.Add(BuildServiceHeadingCell());
 		}
 
-		private HtmlTableRow BuildServiceHeadingRow()
+		private HtmlTableRow __BuildControl__control250()
 		{
 			HtmlTableRow row = new HtmlTableRow();
 			row.Attributes["style"] = "font-size: 11pt; color: #556b2f; font-family: Verdana";
@@ -113,7 +113,7 @@ namespace ASP
 			cells.Add(BuildRadiologyTitleCell());
 		}
 
-		private HtmlTableRow BuildFirstDepartmentTitleRow()
+		private HtmlTableRow __BuildControl__control253()
 		{
 			HtmlTableRow row = new HtmlTableRow();
 			row.Attributes["style"] = "font-weight: bold; font-size: 14pt; color: #0000cd; font-family: Verdana";
@@ -273,7 +273,7 @@ namespace ASP
 			cells.Add(BuildRadiologyServiceCell());
 		}
 
-		private HtmlTableRow BuildFirstDepartmentServiceRow()
+		private HtmlTableRow __BuildControl__control259()
 		{
 			HtmlTableRow row = new HtmlTableRow();
 			row.Attributes["style"] = "font-family: Verdana";
@@ -320,7 +320,7 @@ namespace ASP
 			cells.Add(BuildEmergencyTitleCell());
 		}
 
-		private HtmlTableRow BuildSecondDepartmentTitleRow()
+		private HtmlTableRow __BuildControl__control280()
 		{
 			HtmlTableRow row = new HtmlTableRow();
 			row.Attributes["style"] = "font-size: 8pt; font-family: Verdana;";
@@ -352,7 +352,7 @@ namespace ASP
 			return list;
 		}
 
-		private HtmlTableCell BuildNeurologyServiceCell()
+		private HtmlTableCell __BuildControl__control287()
 		{
 			HtmlTableCell cell = new HtmlTableCell("td");
 			cell.Align = "left";
@@ -386,7 +386,7 @@ namespace ASP
 			return list;
 		}
 
-		private HtmlTableCell BuildPharmacyServiceCell()
+		private HtmlTableCell __BuildControl__control292()
 		{
 			HtmlTableCell cell = new HtmlTableCell("td");
 			cell.Align = "left";
@@ -421,7 +421,7 @@ namespace ASP
 			return list;
 		}
 
-		private HtmlTableCell BuildEmergencyServiceCell()
+		private HtmlTableCell __BuildControl__control295()
 		{
 			HtmlTableCell cell = new HtmlTableCell("td");
 			cell.Align = "left";

@@ -15,7 +15,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
 {
     public static string Id;
     MD obj = new MD("hospital");
-    protected void Page_Load(object sender, EventArgs e)
+    protected void Page_Load_IndoorIds(object sender, EventArgs e)
     {
         
         LblIndi.Visible = false;

@@ -11,10 +11,15 @@ using oraDbAccess;
 
 public partial class HospitalAdminFlowDetail : System.Web.UI.Page
 {
-    Telsalix.Regs.frmHos_Registration regs;
+    Telsalix.Regs.frmHos_Registration regs = new Telsalix.Regs.frmHos_Registration();
     protected void Page_Load(object sender, EventArgs e)
     {
         if (Session["oraDatabase"] != null) {
+            Page_Load_IndoorIds(sender, e);
+            Page_Load_Bed(sender, e);
+            Page_Load_Admin(sender, e);
+            Sections_Load(sender, e);
+            Bank_Load(sender, e);
             if (!IsPostBack) {
                 if (Session["upstatus"] == null) {
                     lkDepartment.PostBackUrl = "HospitalAdminDeptInsert.aspx?hos=" + Session["hod"].ToString();
@@ -79,6 +84,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
             }
             else {
                 showMsg("Data Saved");
+                LkDeptNext.Enabled = true;
             }
             TextBox1.Text = "";
             TextBox2.Text = "";

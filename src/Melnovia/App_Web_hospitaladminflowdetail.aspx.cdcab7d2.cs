@@ -2,7 +2,7 @@ namespace ASP {
     using System;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.HtmlControls;
+    using System.Web.UI.HtmlControls;
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;

@@ -28,7 +28,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     public string connectionString4 = System.Configuration.ConfigurationManager.ConnectionStrings["myQUAVEBEXConnectionString4"].ConnectionString;
     public string myad_user = "";
 
-    protected void Page_Load(object sender, EventArgs e)
+    protected void Page_Load_Admin(object sender, EventArgs e)
     {
         if (!IsPostBack)
         {

@@ -29,7 +29,7 @@ namespace ASP
             return link;
         }
 
-        private LinkButton BuildLkOther()
+        private LinkButton __BuildControllkOther()
         {
             LinkButton link = new LinkButton();
             lkOther = link;
@@ -146,7 +146,7 @@ namespace ASP
             rows.Add(BuildSurgeryActionRow());
         }
 
-        private HtmlTable BuildTblSurgeryDept()
+        private HtmlTable __BuildControltbl_surgery_dept()
         {
             HtmlTable table = new HtmlTable();
             tbl_surgery_dept = table;
@@ -156,7 +156,7 @@ namespace ASP
             return table;
         }
 
-        private LinkButton BuildLk11()
+        private LinkButton __BuildControllk11()
         {
             LinkButton link = new LinkButton();
             lk11 = link;
@@ -182,7 +182,7 @@ namespace ASP
             items.Add(CreateItem("7", "NICU"));
         }
 
-        private CheckBoxList BuildChkCriticalCare()
+        private CheckBoxList __BuildControlchk_critical_care()
         {
             CheckBoxList list = new CheckBoxList();
             chk_critical_care = list;
@@ -199,13 +199,13 @@ namespace ASP
             return list;
         }
 
-        private LinkButton BuildLkCriticalCare()
+        private LinkButton __BuildControllkCriticalCare()
         {
             lkCriticalCare = CreateActionLink("lkCriticalCare", "Update", lkCriticalCare_Click);
             return lkCriticalCare;
         }
 
-        private LinkButton BuildLkCancel11()
+        private LinkButton __BuildControllk_cancel_11()
         {
             lk_cancel_11 = CreateActionLink("lk_cancel_11", "Cancel", lk_cancel_11_Click);
             return lk_cancel_11;
@@ -265,7 +265,7 @@ namespace ASP
             return cell;
         }
 
-        private void BuildOtherDeptRowCells(HtmlTableCellCollection cells)
+        private void __BuildControl__control184(HtmlTableCellCollection cells)
         {
             cells.Add(BuildOtherDeptCell());
         }

@@ -6,62 +6,62 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 {
 	private void BuildControl_control758(ListItemCollection __ctrl)
 	{
-		ListItem listitem1 = BuildControl_control759();
+		ListItem listitem1 = __BuildControl__control759();
 		__ctrl.Add(listitem1);
-		ListItem listitem2 = BuildControl_control760();
+		ListItem listitem2 = __BuildControl__control760();
 		__ctrl.Add(listitem2);
-		ListItem listitem3 = BuildControl_control761();
+		ListItem listitem3 = __BuildControl__control761();
 		__ctrl.Add(listitem3);
-		ListItem listitem4 = BuildControl_control762();
+		ListItem listitem4 = __BuildControl__control762();
 		__ctrl.Add(listitem4);
-		ListItem listitem5 = BuildControl_control763();
+		ListItem listitem5 = __BuildControl__control763();
 		__ctrl.Add(listitem5);
-		ListItem listitem6 = BuildControl_control764();
+		ListItem listitem6 = __BuildControl__control764();
 		__ctrl.Add(listitem6);
-		ListItem listitem7 = BuildControl_control765();
+		ListItem listitem7 = __BuildControl__control765();
 		__ctrl.Add(listitem7);
-		ListItem listitem8 = BuildControl_control766();
+		ListItem listitem8 = __BuildControl__control766();
 		__ctrl.Add(listitem8);
-		ListItem listitem9 = BuildControl_control767();
+		ListItem listitem9 = __BuildControl__control767();
 		__ctrl.Add(listitem9);
-		ListItem listitem10 = BuildControl_control768();
+		ListItem listitem10 = __BuildControl__control768();
 		__ctrl.Add(listitem10);
-		ListItem listitem11 = BuildControl_control769();
+		ListItem listitem11 = __BuildControl__control769();
 		__ctrl.Add(listitem11);
-		ListItem listitem12 = BuildControl_control770();
+		ListItem listitem12 = __BuildControl__control770();
 		__ctrl.Add(listitem12);
-		ListItem listitem13 = BuildControl_control771();
+		ListItem listitem13 = __BuildControl__control771();
 		__ctrl.Add(listitem13);
-		ListItem listitem14 = BuildControl_control772();
+		ListItem listitem14 = __BuildControl__control772();
 		__ctrl.Add(listitem14);
-		ListItem listitem15 = BuildControl_control773();
+		ListItem listitem15 = __BuildControl__control773();
 		__ctrl.Add(listitem15);
-		ListItem listitem16 = BuildControl_control774();
+		ListItem listitem16 = __BuildControl__control774();
 		__ctrl.Add(listitem16);
-		ListItem listitem17 = BuildControl_control775();
+		ListItem listitem17 = __BuildControl__control775();
 		__ctrl.Add(listitem17);
-		ListItem listitem18 = BuildControl_control776();
+		ListItem listitem18 = __BuildControl__control776();
 		__ctrl.Add(listitem18);
-		ListItem listitem19 = BuildControl_control777();
+		ListItem listitem19 = __BuildControl__control777();
 		__ctrl.Add(listitem19);
-		ListItem listitem20 = BuildControl_control778();
+		ListItem listitem20 = __BuildControl__control778();
 		__ctrl.Add(listitem20);
-		ListItem listitem21 = BuildControl_control779();
+		ListItem listitem21 = __BuildControl__control779();
 		__ctrl.Add(listitem21);
-		ListItem listitem22 = BuildControl_control780();
+		ListItem listitem22 = __BuildControl__control780();
 		__ctrl.Add(listitem22);
-		ListItem listitem23 = BuildControl_control781();
+		ListItem listitem23 = __BuildControl__control781();
 		__ctrl.Add(listitem23);
-		ListItem listitem24 = BuildControl_control782();
+		ListItem listitem24 = __BuildControl__control782();
 		__ctrl.Add(listitem24);
-		ListItem listitem25 = BuildControl_control783();
+		ListItem listitem25 = __BuildControl__control783();
 		__ctrl.Add(listitem25);
-		ListItem listitem26 = BuildControl_control784();
+		ListItem listitem26 = __BuildControl__control784();
 		__ctrl.Add(listitem26);
 	}
 
 
-	private DropDownList BuildControl_control757()
+	private DropDownList __BuildControl__control757()
 	{
 		DropDownList ctrl = new DropDownList();
 		ctrl.TemplateControl = this;
@@ -761,7 +761,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private DropDownList BuildControl_control785()
+	private DropDownList __BuildControl__control785()
 	{
 		DropDownList ctrl = new DropDownList();
 		ctrl.TemplateControl = this;
@@ -774,7 +774,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control851()
+	private ListItem __BuildControl__control851()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "Select Hour";
@@ -783,7 +783,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control852()
+	private ListItem __BuildControl__control852()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "00";
@@ -792,7 +792,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control853()
+	private ListItem __BuildControl__control853()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "01";
@@ -801,7 +801,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control854()
+	private ListItem __BuildControl__control854()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "02";
@@ -810,7 +810,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control855()
+	private ListItem __BuildControl__control855()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "03";
@@ -819,7 +819,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control856()
+	private ListItem __BuildControl__control856()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "04";
@@ -828,7 +828,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control857()
+	private ListItem __BuildControl__control857()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "05";
@@ -837,7 +837,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control858()
+	private ListItem __BuildControl__control858()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "06";

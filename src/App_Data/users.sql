@@ -1,0 +1,10 @@
+-- Account and patient users of a hospital (HospitalAdminFlowDetail.Users.aspx.cs).
+-- user_type is 'Account' or 'Patient'; ka is Session["ka"]; designation is given for account users only.
+CREATE TABLE hospital_user (
+    ka TEXT,
+    user_type TEXT,
+    user_name TEXT,
+    password TEXT,
+    name TEXT,
+    designation TEXT
+);
