@@ -7,6 +7,7 @@ FCGI_PORT ?= 9000
 DB_PORT   := $(shell sed -n 's/.*OraDatabase.constr" value="127.0.0.1,\([0-9]*\)".*/\1/p' src/web.config)
 RUN       := $(CURDIR)/run
 PYTHON    ?= python3
+TESTS     ?= tests
 URL       := http://127.0.0.1:$(PORT)/HospitalAdmin/hospitaladminflowdetail.aspx
 
 REFS := -r:System.Web.dll -r:System.Data.dll -r:System.Configuration.dll -r:System.Drawing.dll -r:System.Xml.dll \
@@ -52,7 +53,7 @@ run: start
 	@echo "Open $(URL) (sign in on the stand-in form first); 'make stop' stops it."
 
 test: start
-	BASE_URL=http://127.0.0.1:$(PORT) DB_FILE=$(RUN)/hospital.db $(PYTHON) -m pytest -q tests; rc=$$?; $(MAKE) --no-print-directory stop; exit $$rc
+	BASE_URL=http://127.0.0.1:$(PORT) DB_FILE=$(RUN)/hospital.db $(PYTHON) -m pytest -q $(TESTS); rc=$$?; $(MAKE) --no-print-directory stop; exit $$rc
 
 clean: stop
 	rm -rf src/bin stubs/bin $(RUN)

@@ -485,6 +485,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTable @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
             this.tbl_add_day = @__ctrl;
             @__ctrl.ID = "tbl_add_day";
+            @__ctrl.Visible = false;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "font-weight: bold; width: 100%;");
             this.__BuildControl__control543(@__ctrl.Rows);
             return @__ctrl;

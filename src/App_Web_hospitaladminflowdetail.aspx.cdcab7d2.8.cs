@@ -457,10 +457,11 @@ namespace ASP {
             this.drpad = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "drpad";
-            @__ctrl.AutoPostBack = false;
+            @__ctrl.AutoPostBack = true;
             @__ctrl.AppendDataBoundItems = true;
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(155D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Items.Add(new global::System.Web.UI.WebControls.ListItem("-- Select Admin --"));
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.drpad_SelectedIndexChanged);
             return @__ctrl;
         }
         

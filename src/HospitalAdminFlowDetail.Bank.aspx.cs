@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using oraDbAccess;
 
 // Code-behind of bank details.
 // The hospital's accounts are kept in bank_account(ka, account_order, ...): account_order 1 is the first account
@@ -18,13 +17,9 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
             Panel1.Visible = false;
         }
     }
-    SqlConnection BankConnection()
-    {
-        return new SqlConnection(String.Format("Data Source={0};Initial Catalog=hospital;User ID={1};Password={2}", OraDatabase.constr, OraDatabase.Username, OraDatabase.Password));
-    }
     void SaveAccount(int order, TextBox bank, TextBox name, TextBox no, TextBox address, TextBox routing, string code)
     {
-        SqlConnection cn = BankConnection();
+        SqlConnection cn = obj.connection();
         cn.Open();
         try {
             SqlCommand cmd = new SqlCommand("insert into bank_account (ka, account_order, bank_name, account_name, account_no, bank_address, routing_no, security_code) values (@ka, @order, @bank, @name, @no, @address, @routing, @code)", cn);
@@ -57,7 +52,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     // the code of the hospital's first account opens the second account form
     protected void btnsecure_Click(object sender, ImageClickEventArgs e)
     {
-        SqlConnection cn = BankConnection();
+        SqlConnection cn = obj.connection();
         cn.Open();
         int found;
         try {

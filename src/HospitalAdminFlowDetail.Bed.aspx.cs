@@ -20,7 +20,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
             {
                 deptdrp.Items.Insert(0, new ListItem("ADMINISTRATION", "0"));
             }
-            drpcategory.DataSource = new MD("hospital").fill_any_dt("select category_id, category_name from bed_category order by category_id");
+            drpcategory.DataSource = obj.fill_any_dt("select category_id, category_name from bed_category order by category_id");
             drpcategory.DataBind();
             BindBedTypes();
         }
@@ -28,7 +28,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     // The bed types already stored for this hospital, between "Select Bed Type" and "New Bed Type".
     void BindBedTypes()
     {
-        drpbedtype.DataSource = new MD("hospital").fill_any_dt("select distinct btype from beds where hospitalcode='" + Convert.ToString(Session["hospitalcode"]).Replace("'", "''") + "' and btype<>''");
+        drpbedtype.DataSource = obj.fill_any_dt("select distinct btype from beds where hospitalcode='" + Convert.ToString(Session["hospitalcode"]).Replace("'", "''") + "' and btype<>''");
         drpbedtype.DataBind();
         drpbedtype.Items.Insert(0, new ListItem("Select Bed Type"));
         drpbedtype.Items.Add(new ListItem("New Bed Type"));

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using oraDbAccess;
 
 // Code-behind of speciality and service check lists.
 // Every section's ticks are kept in hospital_speciality(ka, section, item); section is the check list's ID.
@@ -18,14 +17,10 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
             }
         }
     }
-    SqlConnection SectionConnection()
-    {
-        return new SqlConnection(String.Format("Data Source={0};Initial Catalog=hospital;User ID={1};Password={2}", OraDatabase.constr, OraDatabase.Username, OraDatabase.Password));
-    }
     // Edit Section: tick what the hospital stored last and open the section
     void OpenSection(Control box, params CheckBoxList[] lists)
     {
-        SqlConnection cn = SectionConnection();
+        SqlConnection cn = obj.connection();
         cn.Open();
         try {
             foreach (CheckBoxList list in lists) {
@@ -51,7 +46,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     // Update: store exactly the ticked items of the section and close it
     void StoreSection(Control box, Label msg, params CheckBoxList[] lists)
     {
-        SqlConnection cn = SectionConnection();
+        SqlConnection cn = obj.connection();
         cn.Open();
         try {
             foreach (CheckBoxList list in lists) {

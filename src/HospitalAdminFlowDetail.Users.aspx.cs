@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using oraDbAccess;
 
 // Code-behind of account and patient users.
 // Both kinds are kept in hospital_user(ka, user_type, user_name, password, name, designation); user_type is "Account" or
@@ -13,13 +12,9 @@ using oraDbAccess;
 // lblunmpatient is "Currently Active Username".
 public partial class HospitalAdminFlowDetail : System.Web.UI.Page
 {
-    SqlConnection UserConnection()
-    {
-        return new SqlConnection(String.Format("Data Source={0};Initial Catalog=hospital;User ID={1};Password={2}", OraDatabase.constr, OraDatabase.Username, OraDatabase.Password));
-    }
     bool UserTaken(string type, string user)
     {
-        SqlConnection cn = UserConnection();
+        SqlConnection cn = obj.connection();
         cn.Open();
         try {
             SqlCommand cmd = new SqlCommand("select count(*) from hospital_user where user_type = @type and user_name = @user", cn);
@@ -48,7 +43,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
             msg.Text = "User name " + user + " is already taken, choose another";
             return false;
         }
-        SqlConnection cn = UserConnection();
+        SqlConnection cn = obj.connection();
         cn.Open();
         try {
             SqlCommand cmd = new SqlCommand("insert into hospital_user (ka, user_type, user_name, password, name, designation) values (@ka, @type, @user, @pwd, @name, @designation)", cn);

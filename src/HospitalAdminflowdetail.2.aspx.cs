@@ -64,7 +64,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
 
             objLogic.SaveBed(this.objBed, base.Session["hospitalcode"].ToString());
 
-            this.TextBox8.Text = "";
+            this.TextBox6.Text = "";
             this.DropDownList1.SelectedValue="select";
             this.deptdrp.SelectedIndex = 0;
             this.drpcategory.SelectedIndex = 0;
@@ -86,6 +86,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
 
     protected void LKBedPrev_Click(object sender, EventArgs e)
     {
+        MultiView1.ActiveViewIndex = 0;
     }
     protected void LKBedNext_Click(object sender, EventArgs e)
     {
@@ -99,5 +100,6 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
         this.objBed.AdmnChrges = this.TextBox5.Text;
         this.objBed.Edate = Convert.ToDateTime(tblSlot.Rows[1].Cells[7].Text);
         objBed.Sdate = Convert.ToDateTime(tblSlot.Rows[1].Cells[4].Text);
+        MultiView1.ActiveViewIndex = 2;
     }
 }

@@ -78,19 +78,25 @@ class Browser:
             data["upstatus"] = "on"
         return self._got(self.http.post(BASE + "/HospitalAdmin/default.aspx", data=data))
 
-    def post(self, fields=None, target="", extra=None, unchecked=()):
+    def post(self, fields=None, target="", extra=None, unchecked=(), action=None):
         data = dict(self.form.fields)
         for name in unchecked:
             data.pop(name, None)
         data.update(fields or {})
         data.update({"__EVENTTARGET": target, "__EVENTARGUMENT": ""})
         data.update(extra or {})
-        action = re.search(r'<form[^>]*action="([^"]*)"', self.html).group(1).replace("&amp;", "&")
+        action = action or re.search(r'<form[^>]*action="([^"]*)"', self.html).group(1).replace("&amp;", "&")
         return self._got(self.http.post(requests.compat.urljoin(self.url, action), data=data))
 
     def click_link(self, control, **fields):
         """A LinkButton (or any control posting back through __doPostBack)."""
         return self.post(fields, target=self.unique(control))
+
+    def click_link_to(self, control, **fields):
+        """A LinkButton with a PostBackUrl: the browser posts the form to that address."""
+        href = self.form.by_id[control]["href"]
+        url = re.search(r'WebForm_DoPostback\("[^"]*","[^"]*","([^"]*)"', href).group(1)
+        return self.post(fields, target=self.unique(control), action=url)
 
     def click_button(self, control, value="x", **fields):
         return self.post(fields, extra={self.unique(control): value})
@@ -104,8 +110,7 @@ class Browser:
         el = self.form.by_id.get(control, {})
         if el.get("name"):
             return el["name"]
-        m = re.search(r"__doPostBack\(&#39;([^&]*)&#39;|__doPostBack\('([^']*)'|PostBackOptions\(&quot;([^&]*)&quot;|PostBackOptions\(\"([^\"]*)\"",
-                      el.get("href", ""))
+        m = re.search(r"__doPostBack\('([^']*)'|WebForm_DoPostback\(\"([^\"]*)\"", el.get("href", ""))
         if m:
             return next(g for g in m.groups() if g)
         return control

@@ -20,6 +20,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
             Page_Load_Admin(sender, e);
             Sections_Load(sender, e);
             Bank_Load(sender, e);
+            IndoorDoctor_Load(sender, e);
             if (!IsPostBack) {
                 if (Session["upstatus"] == null) {
                     lkDepartment.PostBackUrl = "HospitalAdminDeptInsert.aspx?hos=" + Session["hod"].ToString();

@@ -1,13 +1,12 @@
 using System;
 using System.Data.SqlClient;
-using oraDbAccess;
 
 // In-patient department logic: stores beds.
 public class IPDLogic
 {
     public void SaveBed(Bed bed, string hospitalcode)
     {
-        using (SqlConnection cn = new SqlConnection(String.Format("Data Source={0};Initial Catalog=hospital;User ID={1};Password={2}", OraDatabase.constr, OraDatabase.Username, OraDatabase.Password)))
+        using (SqlConnection cn = new MD("hospital").connection())
         {
             SqlCommand cmd = new SqlCommand("insert into beds(hospitalcode, building, floor_no, room, btype, gendertype, bedno, charges, admission_charges, deptid, category, sdate, edate) values(@hospitalcode, @building, @floor_no, @room, @btype, @gendertype, @bedno, @charges, @admission_charges, @deptid, @category, @sdate, @edate)", cn);
             cmd.Parameters.AddWithValue("@hospitalcode", hospitalcode);

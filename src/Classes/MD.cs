@@ -14,10 +14,15 @@ public class MD
         cs = String.Format("Data Source={0};Initial Catalog={1};User ID={2};Password={3}", OraDatabase.constr, catalog, OraDatabase.Username, OraDatabase.Password);
     }
 
+    public SqlConnection connection()
+    {
+        return new SqlConnection(cs);
+    }
+
     public DataTable fill_any_dt(string sql)
     {
         DataTable dt = new DataTable();
-        using (SqlConnection cn = new SqlConnection(cs))
+        using (SqlConnection cn = connection())
         {
             SqlDataAdapter da = new SqlDataAdapter(sql, cn);
             da.Fill(dt);
@@ -33,7 +38,7 @@ public class MD
         {
             sql += (i > 0 ? "," : "") + "'" + parts[i].Replace("'", "''") + "'";
         }
-        using (SqlConnection cn = new SqlConnection(cs))
+        using (SqlConnection cn = connection())
         {
             cn.Open();
             return new SqlCommand(sql + ")", cn).ExecuteNonQuery();

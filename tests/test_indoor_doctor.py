@@ -1,0 +1,86 @@
+"""Issue 8: the indoor doctor screen (View3) and the doctor-id form beside drp_indoor_id (View4)."""
+from conftest import BASE
+
+INDOOR = BASE + "/HospitalAdmin/HospitalAdminIndoorDoctor.aspx?hos=Apollo"
+OUTDOOR = BASE + "/HospitalAdmin/HospitalAdminOutdoorDoctor.aspx?hos=Apollo"
+DOCTOR = {"drpadjopp": "Acting", "dtfrom": "2026-03-02", "dtto": "2026-03-06", "TextBox8": "IND-1", "TextBox9": "Dr. Rao",
+          "spdrp": "Neurology", "TextBox4": "MBBS", "TextBox11": "Surgeon", "TextBox10": "12"}
+
+
+def open_indoor(browser, db, ka):
+    """Signs in as hospital `ka`, which has the departments Cardiology and Neurology."""
+    db.executemany("insert into Department(ka, dept_no, dept_name) values(?, ?, ?)",
+                   [(ka, "301", "Cardiology"), (ka, "302", "Neurology")])
+    db.commit()
+    browser.sign_in(ka=ka)
+    return browser.get(INDOOR)
+
+
+def on_leave(db, user):
+    names = {r[1]: r[2] for r in db.execute("pragma database_list")}
+    if "MOE_Admin" not in names:
+        db.execute("attach database ? as MOE_Admin", (names["main"] + ".MOE_Admin",))
+    return [tuple(r) for r in db.execute("select ad_user, ad_name, ad_adjopposition, ad_unitName, ad_OnLeavefrom,"
+                                         " ad_OnLeaveTo, Is_Active, created_by from MOE_Admin.OtherAd_OnLeave_Information"
+                                         " where ad_user = ?", (user,))]
+
+
+def open_doctor_ids(browser, db, hid):
+    """Signs in as hospital `hid`, which has the open indoor group 41."""
+    db.execute("insert into indoor_hp(indoor_id, hid, end_date, active_status) values(41, ?, '1900-01-01 00:00:00', 1)", (hid,))
+    db.commit()
+    browser.sign_in(hid=hid)
+    return browser.get(OUTDOOR)
+
+
+def test_insert_doctor_stores_the_admin_on_leave(browser, db):
+    b = open_indoor(browser, db, "KIN1")
+    assert b.form.options["drpad"] == ["-- Select Admin --", "jdoe", "mlee", "rsmith"]
+    assert b.form.options["spdrp"] == ["Select Department Name", "Cardiology", "Neurology"]
+    b.click_link("drpad", drpad="mlee")
+    assert b.text("lbldrname") == "M. Lee" and b.form.fields["drpadunitname"] == "Pharmacy"
+    b.click_image("BtnSubmitDoctor", **dict(DOCTOR, TextBox9=""))
+    assert on_leave(db, "mlee") == [] and b.visible("tblInsertDoctor") and not b.visible("lblmsgAvail")
+    b.click_image("BtnSubmitDoctor", **DOCTOR)
+    assert b.text("lblmsgAvail") == "Successfully"
+    assert on_leave(db, "mlee") == [("mlee", "M. Lee", "Acting", "Pharmacy", "2026-03-02", "2026-03-06", 1, "admin")]
+
+
+def test_set_availability_then_add_new_doctor(browser, db):
+    b = open_indoor(browser, db, "KIN2")
+    b.click_link("drpad", drpad="jdoe")
+    b.click_image("BtnSubmitDoctor", **dict(DOCTOR, TextBox8="IND-2", TextBox9="Dr. Sen"))
+    assert not b.visible("tblInsertDoctor") and b.text("lblDoctorNameInsert") == "Dr. Sen"
+    assert b.form.by_id["txtDoctorIDAvail"]["readonly"] and b.form.fields["txtDoctorIDAvail"] == "IND-2"
+    assert b.form.fields["txtDoctorNameAvail"] == "Dr. Sen" and b.form.fields["drpDepartmentNameAvail"] == "Neurology"
+    b.click_image("btnSubmitAvail", txtLeaveFormDateAvail="2026-04-01", txtLeaveToDateAvail="2026-04-03", drpSelectAvail="No")
+    assert b.text("lblmsgAvail") == "Availability of Dr. Sen Saved"
+    rows = db.execute("select hid, doctor_id, doctor_name, dept_name, leave_from, leave_to, availability, created_by"
+                      " from indoor_doctor_availability where doctor_id = 'IND-2'").fetchall()
+    assert [tuple(r) for r in rows] == [(1, "IND-2", "Dr. Sen", "Neurology", "2026-04-01", "2026-04-03", "No", "admin")]
+    b.click_button("btnAddDoctor", value="Add New Doctor")
+    assert b.visible("tblInsertDoctor") and not b.visible("TblAvailDoctor")
+    assert [b.form.fields[f] for f in ("drpad", "TextBox8", "TextBox9", "spdrp", "dtfrom")] == \
+        ["-- Select Admin --", "", "", "Select Department Name", ""]
+
+
+def test_add_doctor_id_once(browser, db):
+    b = open_doctor_ids(browser, db, "81")
+    b.click_button("Button2", value="New Doctor Id")
+    assert b.visible("tbl_new_id") and b.visible("LkbtnContinue")
+    b.click_link("LkbtnContinue", drp_indoor_id="41", txtdid="DID-81", txtdocn="Dr. Iyer", txtdocexp="5", txtdocdeg="MD")
+    assert b.text("lblDoctorIdAdded") == "Doctor Id Added Successfully" and not b.visible("tbl_new_id")
+    doctor = "select hid, indoor_id, Doctor_id, doctor_name, experience, degree from Doctor where Doctor_id = 'DID-81'"
+    assert [tuple(r) for r in db.execute(doctor)] == [(81, 41, "DID-81", "Dr. Iyer", "5", "MD")]
+    b.click_button("Button2", value="New Doctor Id")
+    b.click_link("LkbtnContinue", txtdid="DID-81", txtdocn="Someone Else", txtdocexp="9", txtdocdeg="MS")
+    assert [tuple(r) for r in db.execute(doctor)] == [(81, 41, "DID-81", "Dr. Iyer", "5", "MD")]
+
+
+def test_continue_needs_a_group_id(browser, db):
+    b = open_doctor_ids(browser, db, "82")
+    b.click_button("smtpbtn", value="Continue")
+    assert b.text("Label1") == "Select Id First"
+    data = dict(b.form.fields, drp_indoor_id="41", smtpbtn="Continue", __EVENTTARGET="", __EVENTARGUMENT="")
+    r = b.http.post(b.url, data=data, allow_redirects=False)
+    assert r.status_code == 302 and r.headers["Location"].endswith("/HospitalAdmin/Hospitaladminbasicinfo.aspx")
