@@ -738,9 +738,6 @@ namespace ASP {
             @__ctrl.Align = "left";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
-            global::System.Web.UI.WebControls.LinkButton __ctrl1 = this.__BuildControlLkbtnContinue();
-            __parser.AddParsedSubObject(__ctrl1);
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
             return @__ctrl;
         }
 
@@ -863,6 +860,9 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Align = "left";
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
+            global::System.Web.UI.WebControls.LinkButton __ctrl0 = this.__BuildControlLkbtnContinue();
+            __parser.AddParsedSubObject(__ctrl0);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                "));
             global::System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControllabel2();
             __parser.AddParsedSubObject(__ctrl1);

@@ -65,15 +65,18 @@ def test_set_availability_then_add_new_doctor(browser, db):
 
 
 def test_add_doctor_id_once(browser, db):
+    # New Doctor Id opens the form and hides "Add Doctor Id"; Close keeps what was typed; "Add Doctor Id" stores it
     b = open_doctor_ids(browser, db, "81")
     b.click_button("Button2", value="New Doctor Id")
-    assert b.visible("tbl_new_id") and b.visible("LkbtnContinue")
-    b.click_link("LkbtnContinue", drp_indoor_id="41", txtdid="DID-81", txtdocn="Dr. Iyer", txtdocexp="5", txtdocdeg="MD")
+    assert b.visible("tbl_new_id") and not b.visible("LkbtnContinue")
+    b.click_button("Button3", value="Close", drp_indoor_id="41", txtdid="DID-81", txtdocn="Dr. Iyer", txtdocexp="5", txtdocdeg="MD")
+    b.click_link("LkbtnContinue")
     assert b.text("lblDoctorIdAdded") == "Doctor Id Added Successfully" and not b.visible("tbl_new_id")
     doctor = "select hid, indoor_id, Doctor_id, doctor_name, experience, degree from Doctor where Doctor_id = 'DID-81'"
     assert [tuple(r) for r in db.execute(doctor)] == [(81, 41, "DID-81", "Dr. Iyer", "5", "MD")]
     b.click_button("Button2", value="New Doctor Id")
-    b.click_link("LkbtnContinue", txtdid="DID-81", txtdocn="Someone Else", txtdocexp="9", txtdocdeg="MS")
+    b.click_button("Button3", value="Close", txtdid="DID-81", txtdocn="Someone Else", txtdocexp="9", txtdocdeg="MS")
+    b.click_link("LkbtnContinue")
     assert [tuple(r) for r in db.execute(doctor)] == [(81, 41, "DID-81", "Dr. Iyer", "5", "MD")]
 
 

@@ -122,6 +122,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     protected void Button2_Click(object sender, EventArgs e)
     {
         tbl_new_id.Visible = true;
+        LkbtnContinue.Visible = false;
         
     }
     protected void Button3_Click(object sender, EventArgs e)
