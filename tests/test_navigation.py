@@ -1,8 +1,10 @@
 """Issue 5: Next / Previous through the seven screens, the seven Insert links, Add New Department."""
 from conftest import BASE
+from test_indoor_doctor import DOCTOR
 
 # a control that only the active screen renders, View1..View7
-SCREENS = ["TextBox1", "txtbuiding", "TextBox8", "txtavaildate", "txtuser", "txtPatientUser", "TextBox19"]
+SCREENS = [("TextBox1",), ("txtbuiding",), ("TextBox8", "txtDoctorIDAvail"), ("txtavaildate",), ("txtuser",),
+           ("txtPatientUser",), ("TextBox19",)]
 LINKS = [("lkDepartment", "HospitalAdminDeptInsert"), ("lkBed", "HospitalAdminBedInsert"),
          ("lkIndoorDoctor", "HospitalAdminIndoorDoctor"), ("lkOutdoorDoctor", "HospitalAdminOutdoorDoctor"),
          ("lkAccountUser", "HospitalAdminAccount"), ("lkPatientUser", "HospitalAdminPatient"),
@@ -10,7 +12,7 @@ LINKS = [("lkDepartment", "HospitalAdminDeptInsert"), ("lkBed", "HospitalAdminBe
 
 
 def screen(browser):
-    shown = [i for i, marker in enumerate(SCREENS) if browser.visible(marker)]
+    shown = [i for i, markers in enumerate(SCREENS) if any(browser.visible(m) for m in markers)]
     assert len(shown) == 1, shown
     return shown[0]
 
@@ -23,8 +25,11 @@ def walk(b, steps):
 def test_next_and_previous_walk_the_screens(signed_in):
     b = signed_in
     assert "href" not in b.form.by_id["LkDeptNext"]
-    b.click_image("Button1", **{b.unique("TextBox1"): "201", b.unique("TextBox2"): "Radiology"})
+    b.click_image("Button1", **{b.unique("TextBox1"): "201", b.unique("TextBox2"): "Neurology"})
     walk(b, [("LkDeptNext", 1), ("LKBedNext", 2)])
+    # View3's links sit in the availability table, shown once a doctor is entered
+    b.get(BASE + "/HospitalAdmin/HospitalAdminIndoorDoctor.aspx?hos=Apollo").click_image("BtnSubmitDoctor", **DOCTOR)
+    walk(b, [("LKIndoorPrev", 1), ("LKBedNext", 2), ("LKIndoorNext", 3)])
     b.get(BASE + "/HospitalAdmin/HospitalAdminOutdoorDoctor.aspx?hos=Apollo")
     walk(b, [("LKOutDoorNext", 4), ("LKAccointNext", 5), ("LKPatientNext", 6)])
     b.get(BASE + "/HospitalAdmin/HospitalAdminPatient.aspx?hos=Apollo")
