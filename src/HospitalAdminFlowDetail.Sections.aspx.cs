@@ -12,7 +12,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     protected void Sections_Load(object sender, EventArgs e)
     {
         if (!IsPostBack) {
-            foreach (Control box in new Control[] { tbl_general_surgery, tbl_oncology, tbl_respiratory_service, tbl_nephrology, tbl_cardiology, tbl_ent, tbl_gastroenterology, tbl_cardiac_surgery, tbl_surgery_dept, chk_critical_care, tbl_other_dept, tbl_check_up, tbl_clinic, tbl_service }) {
+            foreach (Control box in new Control[] { tbl_general_surgery, tbl_oncology, tbl_respiratory_service, tbl_nephrology, tbl_cardiology, tbl_ent, tbl_gastroenterology, tbl_cardiac_surgery, tbl_surgery_dept, chk_critical_care, lkCriticalCare, lk_cancel_11, tbl_other_dept, tbl_check_up, tbl_clinic, tbl_service }) {
                 box.Visible = false;
             }
         }
@@ -78,6 +78,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     protected void lk11_Click(object sender, EventArgs e)
     {
         OpenSection(chk_critical_care, chk_critical_care);
+        lkCriticalCare.Visible = lk_cancel_11.Visible = true;
     }
     protected void lk1_Click(object sender, EventArgs e)
     {
@@ -98,6 +99,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     protected void lkCriticalCare_Click(object sender, EventArgs e)
     {
         StoreSection(chk_critical_care, lblmsg, chk_critical_care);
+        lkCriticalCare.Visible = lk_cancel_11.Visible = false;
     }
     protected void lkEnt_Click(object sender, EventArgs e)
     {
@@ -145,7 +147,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     }
     protected void lk_cancel_11_Click(object sender, EventArgs e)
     {
-        chk_critical_care.Visible = false;
+        chk_critical_care.Visible = lkCriticalCare.Visible = lk_cancel_11.Visible = false;
     }
     protected void lk_cancel_1_Click(object sender, EventArgs e)
     {

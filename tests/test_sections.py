@@ -34,17 +34,19 @@ def stored(db, chk):
 def test_every_section_opens_stores_and_cancels(signed_in, db):
     b = signed_in
     for edit, table, chk, update, cancel, msg in SECTIONS:
-        assert not b.visible(table), table
+        assert not b.visible(table) and not b.visible(update), table
         b.click_link(edit)
         assert b.visible(table) and b.visible(chk + "_0"), table
         item = box(b, chk, 0)["value"]
         b.click_link(update, **tick(b, chk, 0))
         assert stored(db, chk) == [item], chk
-        assert b.text(msg) == "Data Saved" and not b.visible(table), table
+        assert b.text(msg) == "Data Saved" and not b.visible(table) and not b.visible(update), table
         b.click_link(edit)
         assert "checked" in box(b, chk, 0), chk
         b.post(target=b.unique(cancel), unchecked=[box(b, chk, 0)["name"]])
-        assert not b.visible(table) and stored(db, chk) == [item], table
+        assert not b.visible(table) and not b.visible(update) and stored(db, chk) == [item], table
+    # a reload shows every section closed, with no Update that could store a closed list
+    assert not b.get().visible("lkCriticalCare") and stored(db, "chk_critical_care") != []
 
 
 def test_reopened_section_shows_its_ticks_and_ticking_nothing_clears_it(browser, db):
