@@ -218,6 +218,7 @@ namespace ASP {
             this.View2 = @__ctrl;
             @__ctrl.ID = "View2";
             @__ctrl.Init += new System.EventHandler(this.View2_Init);
+            @__ctrl.Activate += new System.EventHandler(this.View2_Activate);
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<table align=\"center\" style=\"font-size: 8pt; font-family: Verdana; width: 517px;\">\r\n    <tr>\r\n        <td colspan=\"2\" align=\"center\"><b>Bed Details</b></td>\r\n    </tr>\r\n    <tr>\r\n        <td colspan=\"2\" align=\"center\">"));
             @__parser.AddParsedSubObject(this.__BuildControllblmsgbed());

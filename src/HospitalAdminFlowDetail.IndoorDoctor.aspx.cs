@@ -15,19 +15,25 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     protected void IndoorDoctor_Load(object sender, EventArgs e)
     {
         BtnSubmitDoctor.Click += new ImageClickEventHandler(BtnSubmitDoctor_ShowAvail);
+        View3.Activate += new EventHandler(View3_Activate);
         if (!IsPostBack)
         {
             drpad.DataSource = obj.fill_any_dt("select ad_user from [MOE_Admin].[Staff] order by ad_user");
             drpad.DataTextField = "ad_user";
             drpad.DataValueField = "ad_user";
             drpad.DataBind();
-            DataTable dt_dept = obj.fill_any_dt("select dept_name as deptname from Department where ka='" + Convert.ToString(Session["ka"]).Replace("'", "''") + "' order by dept_no");
-            spdrp.DataSource = dt_dept;
-            spdrp.DataBind();
-            spdrp.Items.Insert(0, "Select Department Name");
-            drpDepartmentNameAvail.DataSource = dt_dept;
-            drpDepartmentNameAvail.DataBind();
+            View3_Activate(sender, e);
         }
+    }
+    // On a GET, and each time Next / Previous shows the indoor doctor screen: the hospital's departments as stored now.
+    protected void View3_Activate(object sender, EventArgs e)
+    {
+        DataTable dt_dept = obj.fill_any_dt("select dept_name as deptname from Department where ka='" + Convert.ToString(Session["ka"]).Replace("'", "''") + "' order by dept_no");
+        spdrp.DataSource = dt_dept;
+        spdrp.DataBind();
+        spdrp.Items.Insert(0, "Select Department Name");
+        drpDepartmentNameAvail.DataSource = dt_dept;
+        drpDepartmentNameAvail.DataBind();
     }
     protected void drpad_SelectedIndexChanged(object sender, EventArgs e)
     {

@@ -38,6 +38,18 @@ def test_next_and_previous_walk_the_screens(signed_in):
     walk(b, [("LKBedPrev", 0)])
 
 
+def test_a_department_added_in_the_flow_is_listed_on_the_next_screens(browser):
+    b = browser.sign_in(ka="KNAV")
+    b.click_image("Button1", **{b.unique("TextBox1"): "41", b.unique("TextBox2"): "Urology"})
+    b.click_link("LkDeptNext")
+    assert b.form.options[b.unique("deptdrp")] == ["0", "41"]
+    # a choice made on the bed screen stays across its own postbacks
+    b.click_link("drpbedtype", **{b.unique("drpbedtype"): "New Bed Type", b.unique("deptdrp"): "41"})
+    assert b.form.fields[b.unique("deptdrp")] == "41"
+    b.click_link("LKBedNext")
+    assert b.form.options[b.unique("spdrp")] == ["Select Department Name", "Urology"]
+
+
 def test_insert_links_land_on_their_screens(browser):
     # the enabled links post to their address; signed in with upstatus, Bed and the doctors' links redirect there
     for view, (link, address) in enumerate(LINKS):
