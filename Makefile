@@ -26,9 +26,9 @@ $(RUN)/page.res: src/App_Data/hospitaladminflowdetail_aspx.literal.html build/mk
 	mkdir -p $(RUN)
 	$(PYTHON) build/mkres.py $< $@
 
-src/bin/Stubs.dll: stubs/SignIn.cs
+src/bin/Stubs.dll: $(wildcard stubs/*.cs) src/bin/HospitalAdmin.dll
 	mkdir -p src/bin
-	$(MCS) -target:library -out:$@ -r:System.Web.dll $^
+	$(MCS) -target:library -out:$@ -r:System.Web.dll -r:src/bin/HospitalAdmin.dll $(filter %.cs,$^)
 
 stubs/bin/TdsServer.exe: $(wildcard stubs/tds/*.cs)
 	mkdir -p stubs/bin

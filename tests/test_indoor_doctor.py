@@ -80,10 +80,12 @@ def test_add_doctor_id_once(browser, db):
     assert [tuple(r) for r in db.execute(doctor)] == [(81, 41, "DID-81", "Dr. Iyer", "5", "MD")]
 
 
-def test_continue_needs_a_group_id(browser, db):
-    b = open_doctor_ids(browser, db, "82")
+def test_continue_hands_the_chosen_group_id_on(browser):
+    # hospital 1 has the two open groups the schema ships
+    b = browser.sign_in().get(OUTDOOR)
+    assert {"11", "12"} <= set(b.form.options["drp_indoor_id"])
     b.click_button("smtpbtn", value="Continue")
     assert b.text("Label1") == "Select Id First"
-    data = dict(b.form.fields, drp_indoor_id="41", smtpbtn="Continue", __EVENTTARGET="", __EVENTARGUMENT="")
-    r = b.http.post(b.url, data=data, allow_redirects=False)
-    assert r.status_code == 302 and r.headers["Location"].endswith("/HospitalAdmin/Hospitaladminbasicinfo.aspx")
+    b.click_button("smtpbtn", value="Continue", drp_indoor_id="12")
+    assert b.url.endswith("/HospitalAdmin/Hospitaladminbasicinfo.aspx")
+    assert (b.text("indoor_id"), b.text("hid"), b.text("hod")) == ("12", "1", "Apollo")

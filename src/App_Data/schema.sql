@@ -24,6 +24,10 @@ CREATE TABLE indoor_hp (
     active_status INTEGER
 );
 
+-- The larger program's registration makes a hospital's groups; two open ones of hospital (hid) 1 to start with.
+INSERT INTO indoor_hp (indoor_id, hid, end_date, active_status) VALUES (11, 1, '1900-01-01 00:00:00', 1);
+INSERT INTO indoor_hp (indoor_id, hid, end_date, active_status) VALUES (12, 1, '1900-01-01 00:00:00', 1);
+
 -- MD.insert("Doctor", "[hid][indoor_id][doctor_id][name][experience][degree][1/1/1900][1]")
 CREATE TABLE Doctor (
     hid INTEGER,
