@@ -39,6 +39,9 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     }
     protected void btnAccounInfo_Click(object sender, ImageClickEventArgs e)
     {
+        if (!Page.IsValid) {
+            return;
+        }
         SaveAccount(1, TextBox19, TextBox20, TextBox21, TextBox22, TextBox23, txtsecurity.Text);
         lblmsgBankInfo.Text = "Account Information Saved";
     }
@@ -52,6 +55,9 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     // the code of the hospital's first account opens the second account form
     protected void btnsecure_Click(object sender, ImageClickEventArgs e)
     {
+        if (!Page.IsValid) {
+            return;
+        }
         SqlConnection cn = obj.connection();
         cn.Open();
         int found;
@@ -76,6 +82,9 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     }
     protected void btnBankAccount_Click(object sender, ImageClickEventArgs e)
     {
+        if (!Page.IsValid) {
+            return;
+        }
         SaveAccount(2, Textbox24, Textbox25, TextBox26, Textbox27, Textbox28, "");
         lblmsgBankInfo.Text = "Second Account Information Saved";
     }

@@ -66,6 +66,9 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     }
     protected void subt_Click(object sender, ImageClickEventArgs e)
     {
+        if (!Page.IsValid) {
+            return;
+        }
         if (CreateUser("Account", txtuser.Text, TextBox12.Text, TextBox13.Text, TextBox14.Text, lblunmAccount)) {
             lblunmAccount.Text = "Account user " + txtuser.Text + " created";
         }
@@ -86,6 +89,9 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     }
     protected void subtPatient_Click(object sender, ImageClickEventArgs e)
     {
+        if (!Page.IsValid) {
+            return;
+        }
         if (CreateUser("Patient", txtPatientUser.Text, TextBox16.Text, TextBox17.Text, TextBox18.Text, lblunmpatient)) {
             lblunmpatient.Text = txtPatientUser.Text;
         }

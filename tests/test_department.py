@@ -29,6 +29,12 @@ def test_same_department_number_again_is_refused(signed_in, db):
     assert signed_in.text("lblPending") == "Data Saved"
 
 
+def test_empty_department_number_is_refused(signed_in, db):
+    submit_department(signed_in, "", "Urology")
+    assert signed_in.text("lblPending") != "Data Saved"
+    assert db.execute("select count(*) from Department where dept_name='Urology'").fetchone()[0] == 0
+
+
 def test_page_opens_on_department_screen_with_indoor_group_ids(browser, db):
     browser.sign_in(hid="77")
     assert browser.visible("TextBox1") and browser.visible("lk_edit_service") and not browser.visible("txtbuiding")

@@ -60,6 +60,12 @@ def test_create_patient_user_and_refuse_a_taken_name(browser, db):
     assert len(users(db, "Patient", "pat1")) == 1
 
 
+def test_empty_user_name_is_refused(browser, db):
+    b = open_screen(browser, "Account")
+    assert create(b, "Account", "").text("lblunmAccount") == ""
+    assert users(db, "Account", "") == []
+
+
 def test_add_new_user_clears_the_form(browser):
     for kind in ("Account", "Patient"):
         _, ubox, pbox, cbox, nbox, check, label, _, msg, add = SCREENS[kind]

@@ -69,6 +69,9 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     }
     protected void Button1_Click(object sender, ImageClickEventArgs e)
     {
+        if (!Page.IsValid) {
+            return;
+        }
         SqlConnection cn = new SqlConnection(String.Format("Data Source={0};Initial Catalog=SolbelixTest;User ID={1};Password={2};Connection Timeout=15;Max pool size=50;min pool size=5", OraDatabase.constr, OraDatabase.Username, OraDatabase.Password));
         if (cn.State == ConnectionState.Open) {
             cn.Close();
