@@ -88,9 +88,15 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
         SaveAccount(2, Textbox24, Textbox25, TextBox26, Textbox27, Textbox28, "");
         lblmsgBankInfo.Text = "Second Account Information Saved";
     }
-    // PayPal is another company's service: its details are given on PayPal's own site, not on this page
+    // PayPal details go with the hospital's patient user ID (Create Patient User); PayPal itself is not called
     protected void lk_paypal_Click(object sender, EventArgs e)
     {
-        lblfull.Text = "PayPal account details are entered on PayPal's own site, not on this page.";
+        DataTable dt = obj.fill_any_dt("select top 1 user_name from hospital_user where ka='" + Convert.ToString(Session["ka"]).Replace("'", "''") + "' and user_type='Patient'");
+        if (dt.Rows.Count == 0) {
+            lblfull.Text = "Create your patient user first (Create Patient User): your PayPal details are added to its patient user ID.";
+        }
+        else {
+            lblfull.Text = "Your PayPal details will be added to your patient user ID " + dt.Rows[0]["user_name"] + ".";
+        }
     }
 }

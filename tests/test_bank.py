@@ -2,6 +2,7 @@
 from conftest import BASE
 
 BANK = BASE + "/HospitalAdmin/HospitalAdminBank.aspx?hos=Apollo"
+PATIENT = BASE + "/HospitalAdmin/HospitalAdminPatient.aspx?hos=Apollo"
 FIRST = {"TextBox19": "State Bank", "TextBox20": "Apollo Hospital", "TextBox21": "1001", "TextBox22": "Main Road",
          "TextBox23": "RT1", "txtsecurity": "code42"}
 SECOND = {"Textbox24": "City Bank", "Textbox25": "Apollo Hospital", "TextBox26": "2002", "Textbox27": "Hill Road",
@@ -51,8 +52,11 @@ def test_second_account_is_saved_beside_the_first(browser, db):
                                   (2, "City Bank", "Apollo Hospital", "2002", "Hill Road", "RT2", "")]
 
 
-def test_paypal_link_only_points_to_paypal(browser, db):
+def test_paypal_link_asks_for_the_patient_user_first(browser, db):
     b = open_bank(browser, "B4")
     b.click_link("lk_paypal")
-    assert "PayPal's own site" in b.text("lblfull")
+    assert "Create your patient user first" in b.text("lblfull")
+    b.get(PATIENT).click_image("subtPatient", txtPatientUser="paypal4", TextBox16="pw", TextBox17="Mary Jones", TextBox18="Outpatient")
+    b.get(BANK).click_link("lk_paypal")
+    assert b.text("lblfull") == "Your PayPal details will be added to your patient user ID paypal4."
     assert accounts(db, "B4") == [] and not b.visible("Panel1")
