@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Security.Cryptography;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
@@ -50,7 +51,8 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
             cmd.Parameters.AddWithValue("@ka", Session["ka"].ToString());
             cmd.Parameters.AddWithValue("@type", type);
             cmd.Parameters.AddWithValue("@user", user);
-            cmd.Parameters.AddWithValue("@pwd", pwd);
+            Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(pwd, 16, 100000, HashAlgorithmName.SHA256);
+            cmd.Parameters.AddWithValue("@pwd", Convert.ToBase64String(kdf.Salt) + ":" + Convert.ToBase64String(kdf.GetBytes(32)));
             cmd.Parameters.AddWithValue("@name", name);
             cmd.Parameters.AddWithValue("@designation", designation);
             cmd.ExecuteNonQuery();

@@ -1,4 +1,6 @@
 """Issue 11: the bank details screen (View7)."""
+import re
+
 from conftest import BASE
 
 BANK = BASE + "/HospitalAdmin/HospitalAdminBank.aspx?hos=Apollo"
@@ -54,6 +56,8 @@ def test_second_account_is_saved_beside_the_first(browser, db):
 
 def test_paypal_link_asks_for_the_patient_user_first(browser, db):
     b = open_bank(browser, "B4")
+    # the link is built as a control in its sentence (Td1), not sent as markup text
+    assert '<a id="lk_paypal"' in re.search(r'id="Td1".*?</td>', b.html, re.S).group(0) and "asp:LinkButton" not in b.html
     b.click_link("lk_paypal")
     assert "Create your patient user first" in b.text("lblfull")
     b.get(PATIENT).click_image("subtPatient", txtPatientUser="paypal4", TextBox16="pw", TextBox17="Mary Jones", TextBox18="Outpatient")

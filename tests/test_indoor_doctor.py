@@ -1,5 +1,5 @@
 """Issue 8: the indoor doctor screen (View3) and the doctor-id form beside drp_indoor_id (View4)."""
-from conftest import BASE
+from conftest import BASE, Browser
 
 INDOOR = BASE + "/HospitalAdmin/HospitalAdminIndoorDoctor.aspx?hos=Apollo"
 OUTDOOR = BASE + "/HospitalAdmin/HospitalAdminOutdoorDoctor.aspx?hos=Apollo"
@@ -69,15 +69,31 @@ def test_add_doctor_id_once(browser, db):
     b = open_doctor_ids(browser, db, "81")
     b.click_button("Button2", value="New Doctor Id")
     assert b.visible("tbl_new_id") and not b.visible("LkbtnContinue")
-    b.click_button("Button3", value="Close", drp_indoor_id="41", txtdid="DID-81", txtdocn="Dr. Iyer", txtdocexp="5", txtdocdeg="MD")
+    b.click_button("Button3", value="Close", txtdid="DID-81", txtdocn="Dr. Iyer", txtdocexp="5", txtdocdeg="MD")
     b.click_link("LkbtnContinue")
-    assert b.text("lblDoctorIdAdded") == "Doctor Id Added Successfully" and not b.visible("tbl_new_id")
     doctor = "select hid, indoor_id, Doctor_id, doctor_name, experience, degree from Doctor where Doctor_id = 'DID-81'"
+    assert b.text("lblDoctorIdAdded") == "Select Id First" and [tuple(r) for r in db.execute(doctor)] == []
+    b.click_link("LkbtnContinue", drp_indoor_id="41")
+    assert b.text("lblDoctorIdAdded") == "Doctor Id Added Successfully" and not b.visible("tbl_new_id")
     assert [tuple(r) for r in db.execute(doctor)] == [(81, 41, "DID-81", "Dr. Iyer", "5", "MD")]
+    assert linked(db, "DID-81") == [("DID-81", 41, 81, "Dr. Iyer", "admin")]
     b.click_button("Button2", value="New Doctor Id")
     b.click_button("Button3", value="Close", txtdid="DID-81", txtdocn="Someone Else", txtdocexp="9", txtdocdeg="MS")
     b.click_link("LkbtnContinue")
     assert [tuple(r) for r in db.execute(doctor)] == [(81, 41, "DID-81", "Dr. Iyer", "5", "MD")]
+    assert linked(db, "DID-81") == [("DID-81", 41, 81, "Dr. Iyer", "admin")]
+    # a doctor stored without its group link gets the link
+    db.execute("insert into Doctor values(81, 41, 'DID-82', 'Dr. Das', '3', 'MS', '1/1/1900', 1)")
+    db.commit()
+    b.click_button("Button2", value="New Doctor Id")
+    b.click_button("Button3", value="Close", txtdid="DID-82", txtdocn="Dr. Das", txtdocexp="3", txtdocdeg="MS")
+    b.click_link("LkbtnContinue")
+    assert linked(db, "DID-82") == [("DID-82", 41, 81, "Dr. Das", "admin")]
+
+
+def linked(db, doctor):
+    return [tuple(r) for r in db.execute("select doctor_id, indoor_id, hid, doctor_name, created_by from doctor_indoor_hp"
+                                         " where doctor_id = ?", (doctor,))]
 
 
 def test_continue_hands_the_chosen_group_id_on(browser):
@@ -89,3 +105,9 @@ def test_continue_hands_the_chosen_group_id_on(browser):
     b.click_button("smtpbtn", value="Continue", drp_indoor_id="12")
     assert b.url.endswith("/HospitalAdmin/Hospitaladminbasicinfo.aspx")
     assert (b.text("indoor_id"), b.text("hid"), b.text("hod")) == ("12", "1", "Apollo")
+    # another admin's choice is their own
+    other = Browser().sign_in().get(OUTDOOR).click_button("smtpbtn", value="Continue", drp_indoor_id="11")
+    assert other.text("indoor_id") == "11" and b.get(b.url).text("indoor_id") == "12"
+    # a hospital with no open group is asked for one
+    b = Browser().sign_in(hid="99").get(OUTDOOR)
+    assert b.form.options["drp_indoor_id"] == [] and b.click_button("smtpbtn", value="Continue").text("Label1") == "Select Id First"

@@ -1,4 +1,7 @@
 """Issue 10: the account user screen (View5) and the patient user screen (View6)."""
+import base64
+import hashlib
+
 from conftest import BASE
 
 ACCOUNT = BASE + "/HospitalAdmin/HospitalAdminAccount.aspx?hos=Apollo"
@@ -27,8 +30,14 @@ def create(b, kind, user, **changes):
 
 
 def users(db, kind, user):
-    return [tuple(r) for r in db.execute("select ka, user_name, password, name, designation from hospital_user"
-                                         " where user_type = ? and user_name = ?", (kind, user))]
+    """The stored rows, the password column as whether it holds a PBKDF2 hash of "secret" (salt:key)."""
+    return [(r[0], r[1], hashes_secret(r[2]), r[3], r[4]) for r in db.execute(
+        "select ka, user_name, password, name, designation from hospital_user where user_type = ? and user_name = ?", (kind, user))]
+
+
+def hashes_secret(stored):
+    salt, _, key = stored.partition(":")
+    return key != "" and hashlib.pbkdf2_hmac("sha256", b"secret", base64.b64decode(salt), 100000) == base64.b64decode(key)
 
 
 def test_check_availability_says_free_or_taken(browser):
@@ -45,7 +54,7 @@ def test_check_availability_says_free_or_taken(browser):
 def test_create_account_user_and_refuse_a_taken_name(browser, db):
     b = open_screen(browser, "Account")
     assert create(b, "Account", "acc1").text("lblunmAccount") == "Account user acc1 created"
-    assert users(db, "Account", "acc1") == [("K1", "acc1", "secret", "Mary Jones", "Cashier")]
+    assert users(db, "Account", "acc1") == [("K1", "acc1", True, "Mary Jones", "Cashier")]
     create(b, "Account", "acc1", TextBox13="Other Person")
     assert "already taken" in b.text("lblunmAccount")
     assert len(users(db, "Account", "acc1")) == 1
@@ -54,7 +63,7 @@ def test_create_account_user_and_refuse_a_taken_name(browser, db):
 def test_create_patient_user_and_refuse_a_taken_name(browser, db):
     b = open_screen(browser, "Patient")
     assert create(b, "Patient", "pat1").text("lblunmpatient") == "pat1"
-    assert users(db, "Patient", "pat1") == [("K1", "pat1", "secret", "Mary Jones", "Outpatient")]
+    assert users(db, "Patient", "pat1") == [("K1", "pat1", True, "Mary Jones", "Outpatient")]
     create(b, "Patient", "pat1", TextBox17="Other Person")
     assert "already taken" in b.text("lblunmpatient")
     assert len(users(db, "Patient", "pat1")) == 1

@@ -13,7 +13,7 @@ using System.Web.UI.HtmlControls;
 
 public partial class HospitalAdminFlowDetail : System.Web.UI.Page
 {
-    public static string Id;
+    public static string Id { get { return (string)HttpContext.Current.Session["indoor_id"]; } set { HttpContext.Current.Session["indoor_id"] = value; } }
     MD obj = new MD("hospital");
     protected void Page_Load_IndoorIds(object sender, EventArgs e)
     {
@@ -54,8 +54,8 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
    
     protected void smtpbtn_Click(object sender, EventArgs e)
     {
-        Id = drp_indoor_id.SelectedItem.Text;
-        if (Id == "--select Group Id--")
+        Id = drp_indoor_id.SelectedValue;
+        if (Id == "" || Id == "--select Group Id--")
         {
             Label1.Text = "Select Id First";
             return;
@@ -68,6 +68,11 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
     }
     protected void LkbtnContinue_Click1(object sender, EventArgs e)
     {
+        if (drp_indoor_id.SelectedValue == "" || drp_indoor_id.SelectedValue == "--select Group Id--")
+        {
+            label2.Text = "Select Id First";
+            return;
+        }
         string Par = "[" + Session["hid"] + "]" + "[" + drp_indoor_id.SelectedValue + "]" + "[" + txtdid.Text + "]" + "[" + txtdocn.Text + "]" + "[" + txtdocexp.Text + "]" + "[" + txtdocdeg.Text + "]" + "[1/1/1900]" + "[" + 1 + "]";
             DataTable dt_doctor = obj.fill_any_dt("select Doctor_id from Doctor where Doctor_id ='" + txtdid.Text.Replace("'", "''") + "'");
         DataTable dt_dInDH = obj.fill_any_dt("select doctor_id from doctor_indoor_hp where doctor_id ='" + txtdid.Text.Replace("'", "''") + "'");
@@ -75,7 +80,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
         {
 
             obj.insert("Doctor",Par);
-            string comm1 = "insert into doctor_indoor_hp values(" + ("[" + (txtdid.Text) + "][" + (drp_indoor_id.Text) + "]" + "[" + Session["hid"] + "]" + "[" + txtdocn.Text + "]" + "[1]" + "[" + 1 + "]" + "[1/1/1900]" + "[" + 1 + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]") + ")";
+            obj.insert("doctor_indoor_hp", "[" + (txtdid.Text) + "][" + (drp_indoor_id.Text) + "]" + "[" + Session["hid"] + "]" + "[" + txtdocn.Text + "]" + "[1]" + "[" + 1 + "]" + "[1/1/1900]" + "[" + 1 + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]");
             label2.Text ="Doctor Id Added Successfully";
             tbl_new_id.Visible = false;
             smtpbtn.Visible = true; 
@@ -83,9 +88,9 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
         }
         else
         {
-            if (dt_doctor.Rows.Count == 0)
+            if (dt_dInDH.Rows.Count == 0)
             {
-                string comm1 = "insert into doctor_indoor_hp values(" + ("[" + (txtdid.Text) + "][" + (drp_indoor_id.Text) + "]" + "[" + Session["hid"] + "]" + "[" + txtdocn.Text + "]" + "[1]" + "[" + 1 + "]" + "[1/1/1900]" + "[" + 1 + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]") + ")";
+                obj.insert("doctor_indoor_hp", "[" + (txtdid.Text) + "][" + (drp_indoor_id.Text) + "]" + "[" + Session["hid"] + "]" + "[" + txtdocn.Text + "]" + "[1]" + "[" + 1 + "]" + "[1/1/1900]" + "[" + 1 + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]");
                 
                 label2.Text = "Doctor Id Added Successfully";
                 tbl_new_id.Visible = false;

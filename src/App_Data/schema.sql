@@ -40,7 +40,7 @@ CREATE TABLE Doctor (
     active_status INTEGER
 );
 
--- insert into doctor_indoor_hp values([doctor_id][indoor_id][hid][name][1][1][1/1/1900][1][login_id][now][login_id][now])
+-- MD.insert("doctor_indoor_hp", "[doctor_id][indoor_id][hid][name][1][1][1/1/1900][1][login_id][now][login_id][now]")
 CREATE TABLE doctor_indoor_hp (
     doctor_id TEXT,
     indoor_id INTEGER,

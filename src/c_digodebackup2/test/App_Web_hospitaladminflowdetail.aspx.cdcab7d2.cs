@@ -235,9 +235,11 @@ namespace ASP {
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"<br />
                                         <span style=""font-size: 8pt; font-family: Verdana""><span
                                             style=""color: #ff0066"">*</span> You can add your
-                                                <asp:LinkButton ID=""lk_paypal"" runat=""server"" Font-Bold=""False"" Font-Names=""Verdana""
-                                                    Font-Size=""8pt"" OnClick=""lk_paypal_Click"" SkinID=""LnkBtnSkn"">Click
-                                                    Here</asp:LinkButton>
+                                                "));
+            System.Web.UI.WebControls.LinkButton @__ctrl1;
+            @__ctrl1 = this.__BuildControllk_paypal();
+            @__parser.AddParsedSubObject(@__ctrl1);
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                                 to your composed bank information as soon as we have your
                                                 patient user ID</span>
                                         <!-- MODAL --></td>

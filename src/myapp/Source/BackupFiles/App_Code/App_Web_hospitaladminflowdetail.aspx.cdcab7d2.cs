@@ -620,9 +620,6 @@ namespace ASP {
             @__ctrl.ID = "View7";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(58687, 1588, true));
-            System.Web.UI.WebControls.LinkButton @__ctrl1;
-            @__ctrl1 = this.__BuildControllk_paypal();
-            @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(60275, 350, true));
             System.Web.UI.WebControls.Label @__ctrl2;
             @__ctrl2 = this.__BuildControllblfull();
