@@ -75,7 +75,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
         }
         string Par = "[" + Session["hid"] + "]" + "[" + drp_indoor_id.SelectedValue + "]" + "[" + txtdid.Text + "]" + "[" + txtdocn.Text + "]" + "[" + txtdocexp.Text + "]" + "[" + txtdocdeg.Text + "]" + "[1/1/1900]" + "[" + 1 + "]";
             DataTable dt_doctor = obj.fill_any_dt("select Doctor_id from Doctor where Doctor_id ='" + txtdid.Text.Replace("'", "''") + "'");
-        DataTable dt_dInDH = obj.fill_any_dt("select doctor_id from doctor_indoor_hp where doctor_id ='" + txtdid.Text.Replace("'", "''") + "'");
+        DataTable dt_doctor_indoor_hp = obj.fill_any_dt("select doctor_id from doctor_indoor_hp where doctor_id ='" + txtdid.Text.Replace("'", "''") + "'");
         if (dt_doctor.Rows.Count == 0)
         {
 
@@ -88,7 +88,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
         }
         else
         {
-            if (dt_dInDH.Rows.Count == 0)
+            if (dt_doctor_indoor_hp.Rows.Count == 0)
             {
                 obj.insert("doctor_indoor_hp", "[" + (txtdid.Text) + "][" + (drp_indoor_id.Text) + "]" + "[" + Session["hid"] + "]" + "[" + txtdocn.Text + "]" + "[1]" + "[" + 1 + "]" + "[1/1/1900]" + "[" + 1 + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]");
                 
@@ -103,7 +103,6 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
 
             else
             {
-                string comm1 = "insert into doctor_indoor_hp values(" + ("[" + (txtdid.Text) + "][" + (drp_indoor_id.Text) + "]" + "[" + Session["hid"] + "]" + "[" + txtdocn.Text + "]" + "[1]" + "[" + 1 + "]" + "[1/1/1900]" + "[" + 1 + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]" + "[" + Session["login_id"] + "]" + "[" + DateTime.Now + "]") + ")";
                 label2.Text = "Doctor Id Added Successfully";
                 smtpbtn.Visible = true;
 

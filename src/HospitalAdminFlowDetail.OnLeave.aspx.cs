@@ -51,15 +51,15 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
         {
             string getaduser = drpad.SelectedValue.Trim();
 
-            string strSelectSll2 = "[MOE_Admin].[General_getad_Staff_More]";
+            string strSelectStaff = "[MOE_Admin].[General_getad_Staff_More]";
 
-            System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(strSelectSll2);
-            using (System.Data.SqlClient.SqlConnection conn4 = new System.Data.SqlClient.SqlConnection(connectionString3))
+            System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(strSelectStaff);
+            using (System.Data.SqlClient.SqlConnection conn3 = new System.Data.SqlClient.SqlConnection(connectionString3))
             {
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add("@ad_user", SqlDbType.NVarChar).Value = getaduser.Trim();
-                cmd.Connection = conn4;
-                conn4.Open();
+                cmd.Connection = conn3;
+                conn3.Open();
                 using (System.Data.SqlClient.SqlDataAdapter sda = new System.Data.SqlClient.SqlDataAdapter(cmd))
                 {
                     System.Data.DataTable objDT = new System.Data.DataTable();
@@ -87,15 +87,15 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
         
 
         string getaduser = drpad.SelectedValue.Trim();
-        string strSelectSll2 = "[MOE_Admin].[General_getad_Staff_More]";
+        string strSelectStaff = "[MOE_Admin].[General_getad_Staff_More]";
 
-        System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(strSelectSll2);
-        using (System.Data.SqlClient.SqlConnection conn4 = new System.Data.SqlClient.SqlConnection(connectionString3))
+        System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(strSelectStaff);
+        using (System.Data.SqlClient.SqlConnection conn3 = new System.Data.SqlClient.SqlConnection(connectionString3))
         {
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.Parameters.Add("@ad_user", SqlDbType.NVarChar).Value = getaduser.Trim();
-            cmd.Connection = conn4;
-            conn4.Open();
+            cmd.Connection = conn3;
+            conn3.Open();
             using (System.Data.SqlClient.SqlDataAdapter sda = new System.Data.SqlClient.SqlDataAdapter(cmd))
             {
                 System.Data.DataTable objDT = new System.Data.DataTable();
@@ -135,28 +135,28 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
 
             getadId.Text = getad.Trim();
 
-                String strINhmisdbdb3 = "INSERT INTO [MOE_Admin].[OtherAd_OnLeave_Information]([ad_user],[ad_name],[ad_adjopposition],[ad_unitName],[ad_OnLeavefrom],[ad_OnLeaveTo],[Is_Active],[created_date],[created_by]) " +
+                String strInsertOnLeave = "INSERT INTO [MOE_Admin].[OtherAd_OnLeave_Information]([ad_user],[ad_name],[ad_adjopposition],[ad_unitName],[ad_OnLeavefrom],[ad_OnLeaveTo],[Is_Active],[created_date],[created_by]) " +
                                         "VALUES(@ad_user,@ad_name,@ad_adjopposition,@ad_unitName,@ad_OnLeavefrom,@ad_OnLeaveTo,'1' ,getdate(),@created_by)";
 
 
-                System.Data.SqlClient.SqlCommand cmdINhmisdbdb3 = new System.Data.SqlClient.SqlCommand(strINhmisdbdb3);
-                cmdINhmisdbdb3.Parameters.AddWithValue("@ad_user", getadId.Text);
-                cmdINhmisdbdb3.Parameters.AddWithValue("@ad_name", getadname);
-                cmdINhmisdbdb3.Parameters.AddWithValue("@ad_adjopposition", getadjopposition);
-                cmdINhmisdbdb3.Parameters.AddWithValue("@ad_unitName", getadunitname);
-                cmdINhmisdbdb3.Parameters.AddWithValue("@ad_OnLeavefrom", getadform);
-                cmdINhmisdbdb3.Parameters.AddWithValue("@ad_OnLeaveTo", getadto);
-                cmdINhmisdbdb3.Parameters.AddWithValue("@created_by", Session["UserName"].ToString());
+                System.Data.SqlClient.SqlCommand cmdInsertOnLeave = new System.Data.SqlClient.SqlCommand(strInsertOnLeave);
+                cmdInsertOnLeave.Parameters.AddWithValue("@ad_user", getadId.Text);
+                cmdInsertOnLeave.Parameters.AddWithValue("@ad_name", getadname);
+                cmdInsertOnLeave.Parameters.AddWithValue("@ad_adjopposition", getadjopposition);
+                cmdInsertOnLeave.Parameters.AddWithValue("@ad_unitName", getadunitname);
+                cmdInsertOnLeave.Parameters.AddWithValue("@ad_OnLeavefrom", getadform);
+                cmdInsertOnLeave.Parameters.AddWithValue("@ad_OnLeaveTo", getadto);
+                cmdInsertOnLeave.Parameters.AddWithValue("@created_by", Session["UserName"].ToString());
 
                 using (System.Data.SqlClient.SqlConnection conn3 = new System.Data.SqlClient.SqlConnection(connectionString3))
                 {
-                    cmdINhmisdbdb3.CommandType = CommandType.Text;
-                    cmdINhmisdbdb3.Connection = conn3;
+                    cmdInsertOnLeave.CommandType = CommandType.Text;
+                    cmdInsertOnLeave.Connection = conn3;
                     conn3.Open();
-                    cmdINhmisdbdb3.ExecuteNonQuery();
+                    cmdInsertOnLeave.ExecuteNonQuery();
 
-                    cmdINhmisdbdb3.Connection.Close();
-                    cmdINhmisdbdb3.Dispose();
+                    cmdInsertOnLeave.Connection.Close();
+                    cmdInsertOnLeave.Dispose();
                     lblmsgAvail.Text = "Successfully";
                
             }

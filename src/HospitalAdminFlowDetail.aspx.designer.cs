@@ -1,6 +1,6 @@
 //------------------------------------------------------------------------------
 // Designer partial of HospitalAdminFlowDetail: one field for every control of the page that a
-// builder of ASP.hospitaladminflowdetail_aspx assigns or a code-behind fragment reads.
+// builder of ASP.hospitaladminflowdetail_aspx assigns or the code-behind reads.
 //------------------------------------------------------------------------------
 
 public partial class HospitalAdminFlowDetail {

@@ -1,4 +1,4 @@
-"""Issue 11: the bank details screen (View7)."""
+"""The bank details screen (View7)."""
 import re
 
 from conftest import BASE

@@ -1,4 +1,4 @@
-"""Issue 7: the bed screen (View2)."""
+"""The bed screen (View2)."""
 import re
 from datetime import datetime
 

@@ -1,5 +1,5 @@
-"""Issue 3: the department insert through the page and the SQL Server stand-in; issue 4: the compiled
-page opens on the department screen with each fragment's part of the load done."""
+"""The department insert through the page and the SQL Server stand-in; the compiled page opens on the
+department screen with each part of its load done."""
 from conftest import BASE
 
 OUTDOOR = BASE + "/HospitalAdmin/HospitalAdminOutdoorDoctor.aspx?hos=Apollo"

@@ -1,4 +1,4 @@
-"""Issue 8: the indoor doctor screen (View3) and the doctor-id form beside drp_indoor_id (View4)."""
+"""The indoor doctor screen (View3) and the doctor-id form beside drp_indoor_id (View4)."""
 from conftest import BASE, Browser
 
 INDOOR = BASE + "/HospitalAdmin/HospitalAdminIndoorDoctor.aspx?hos=Apollo"

@@ -1,4 +1,4 @@
-"""Issue 5: Next / Previous through the seven screens, the seven Insert links, Add New Department."""
+"""Next / Previous through the seven screens, the seven Insert links, Add New Department."""
 from conftest import BASE
 from test_indoor_doctor import DOCTOR
 

@@ -1,4 +1,4 @@
-"""Issue 9: the outdoor doctor screen (View4): create a doctor, set its visiting days and hours, start another."""
+"""The outdoor doctor screen (View4): create a doctor, set its visiting days and hours, start another."""
 from conftest import BASE
 
 OUTDOOR = BASE + "/HospitalAdmin/HospitalAdminOutdoorDoctor.aspx?hos=Apollo"

@@ -1,4 +1,4 @@
-"""Issue 6: the speciality and service check lists of the department screen (Edit Section, Update, Cancel)."""
+"""The speciality and service check lists of the department screen (Edit Section, Update, Cancel)."""
 
 # edit link, table (or the list itself), a check list of the section, update link, cancel link, message label
 SECTIONS = [

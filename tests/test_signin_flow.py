@@ -1,4 +1,4 @@
-"""Issue 2: the sign-in guard, the flow message, Complete My Profile Later, and the upstatus branch."""
+"""The sign-in guard, the flow message, Complete My Profile Later, and the upstatus branch."""
 
 from conftest import PAGE
 

@@ -1,4 +1,4 @@
-"""Issue 10: the account user screen (View5) and the patient user screen (View6)."""
+"""The account user screen (View5) and the patient user screen (View6)."""
 import base64
 import hashlib
 
