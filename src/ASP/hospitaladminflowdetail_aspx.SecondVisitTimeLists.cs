@@ -4,7 +4,7 @@ namespace ASP
 {
 public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, System.Web.IHttpHandler
 {
-	private void BuildControl_control758(ListItemCollection __ctrl)
+	private void __BuildControl__control758(ListItemCollection __ctrl)
 	{
 		ListItem listitem1 = __BuildControl__control759();
 		__ctrl.Add(listitem1);
@@ -69,12 +69,12 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 		ctrl.ID = "f_h2";
 		ctrl.CssClass = "Form_fields";
 		ctrl.Width = new System.Web.UI.WebControls.Unit(99d, System.Web.UI.WebControls.UnitType.Percentage);
-		BuildControl_control758(ctrl.Items);
+		__BuildControl__control758(ctrl.Items);
 		return ctrl;
 	}
 
 
-	private ListItem BuildControl_control787()
+	private ListItem __BuildControl__control787()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "Select Minute";
@@ -83,7 +83,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control788()
+	private ListItem __BuildControl__control788()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "00";
@@ -92,7 +92,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control789()
+	private ListItem __BuildControl__control789()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "01";
@@ -101,7 +101,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control790()
+	private ListItem __BuildControl__control790()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "02";
@@ -110,7 +110,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control791()
+	private ListItem __BuildControl__control791()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "03";
@@ -119,7 +119,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control792()
+	private ListItem __BuildControl__control792()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "04";
@@ -128,7 +128,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control793()
+	private ListItem __BuildControl__control793()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "05";
@@ -137,7 +137,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control794()
+	private ListItem __BuildControl__control794()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "06";
@@ -146,7 +146,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control795()
+	private ListItem __BuildControl__control795()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "07";
@@ -155,7 +155,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control796()
+	private ListItem __BuildControl__control796()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "08";
@@ -164,7 +164,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control797()
+	private ListItem __BuildControl__control797()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "09";
@@ -173,7 +173,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control798()
+	private ListItem __BuildControl__control798()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "10";
@@ -182,7 +182,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control799()
+	private ListItem __BuildControl__control799()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "11";
@@ -191,7 +191,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control800()
+	private ListItem __BuildControl__control800()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "12";
@@ -200,7 +200,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control801()
+	private ListItem __BuildControl__control801()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "13";
@@ -209,7 +209,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control802()
+	private ListItem __BuildControl__control802()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "14";
@@ -218,7 +218,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control803()
+	private ListItem __BuildControl__control803()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "15";
@@ -227,7 +227,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control804()
+	private ListItem __BuildControl__control804()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "16";
@@ -236,7 +236,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control805()
+	private ListItem __BuildControl__control805()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "17";
@@ -245,7 +245,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control806()
+	private ListItem __BuildControl__control806()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "18";
@@ -254,7 +254,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control807()
+	private ListItem __BuildControl__control807()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "19";
@@ -263,7 +263,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control808()
+	private ListItem __BuildControl__control808()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "20";
@@ -272,7 +272,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control809()
+	private ListItem __BuildControl__control809()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "21";
@@ -281,7 +281,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control810()
+	private ListItem __BuildControl__control810()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "22";
@@ -290,7 +290,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control811()
+	private ListItem __BuildControl__control811()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "23";
@@ -299,7 +299,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control812()
+	private ListItem __BuildControl__control812()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "24";
@@ -308,7 +308,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control813()
+	private ListItem __BuildControl__control813()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "25";
@@ -317,7 +317,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control814()
+	private ListItem __BuildControl__control814()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "26";
@@ -326,7 +326,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control815()
+	private ListItem __BuildControl__control815()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "27";
@@ -335,7 +335,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control816()
+	private ListItem __BuildControl__control816()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "28";
@@ -344,7 +344,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control817()
+	private ListItem __BuildControl__control817()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "29";
@@ -353,7 +353,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control818()
+	private ListItem __BuildControl__control818()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "30";
@@ -362,7 +362,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control819()
+	private ListItem __BuildControl__control819()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "31";
@@ -371,7 +371,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control820()
+	private ListItem __BuildControl__control820()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "32";
@@ -380,7 +380,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control821()
+	private ListItem __BuildControl__control821()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "33";
@@ -389,7 +389,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control822()
+	private ListItem __BuildControl__control822()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "34";
@@ -398,7 +398,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control823()
+	private ListItem __BuildControl__control823()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "35";
@@ -407,7 +407,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control824()
+	private ListItem __BuildControl__control824()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "36";
@@ -416,7 +416,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control825()
+	private ListItem __BuildControl__control825()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "37";
@@ -425,7 +425,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control826()
+	private ListItem __BuildControl__control826()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "38";
@@ -434,7 +434,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control827()
+	private ListItem __BuildControl__control827()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "39";
@@ -443,7 +443,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control828()
+	private ListItem __BuildControl__control828()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "40";
@@ -452,7 +452,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control829()
+	private ListItem __BuildControl__control829()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "41";
@@ -461,7 +461,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control830()
+	private ListItem __BuildControl__control830()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "42";
@@ -470,7 +470,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control831()
+	private ListItem __BuildControl__control831()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "43";
@@ -479,7 +479,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control832()
+	private ListItem __BuildControl__control832()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "44";
@@ -488,7 +488,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control833()
+	private ListItem __BuildControl__control833()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "45";
@@ -497,7 +497,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control834()
+	private ListItem __BuildControl__control834()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "46";
@@ -506,7 +506,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control835()
+	private ListItem __BuildControl__control835()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "47";
@@ -515,7 +515,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control836()
+	private ListItem __BuildControl__control836()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "48";
@@ -524,7 +524,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control837()
+	private ListItem __BuildControl__control837()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "49";
@@ -533,7 +533,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control838()
+	private ListItem __BuildControl__control838()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "50";
@@ -542,7 +542,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control839()
+	private ListItem __BuildControl__control839()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "51";
@@ -551,7 +551,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control840()
+	private ListItem __BuildControl__control840()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "52";
@@ -560,7 +560,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control841()
+	private ListItem __BuildControl__control841()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "53";
@@ -569,7 +569,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control842()
+	private ListItem __BuildControl__control842()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "54";
@@ -578,7 +578,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control843()
+	private ListItem __BuildControl__control843()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "55";
@@ -587,7 +587,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control844()
+	private ListItem __BuildControl__control844()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "56";
@@ -596,7 +596,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control845()
+	private ListItem __BuildControl__control845()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "57";
@@ -605,7 +605,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control846()
+	private ListItem __BuildControl__control846()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "58";
@@ -614,7 +614,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control847()
+	private ListItem __BuildControl__control847()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "59";
@@ -623,7 +623,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem BuildControl_control848()
+	private ListItem __BuildControl__control848()
 	{
 		ListItem ctrl = new ListItem();
 		ctrl.Value = "60";
@@ -632,131 +632,131 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private void BuildControl_control786(ListItemCollection __ctrl)
+	private void __BuildControl__control786(ListItemCollection __ctrl)
 	{
-		ListItem listitem1 = BuildControl_control787();
+		ListItem listitem1 = __BuildControl__control787();
 		__ctrl.Add(listitem1);
-		ListItem listitem2 = BuildControl_control788();
+		ListItem listitem2 = __BuildControl__control788();
 		__ctrl.Add(listitem2);
-		ListItem listitem3 = BuildControl_control789();
+		ListItem listitem3 = __BuildControl__control789();
 		__ctrl.Add(listitem3);
-		ListItem listitem4 = BuildControl_control790();
+		ListItem listitem4 = __BuildControl__control790();
 		__ctrl.Add(listitem4);
-		ListItem listitem5 = BuildControl_control791();
+		ListItem listitem5 = __BuildControl__control791();
 		__ctrl.Add(listitem5);
-		ListItem listitem6 = BuildControl_control792();
+		ListItem listitem6 = __BuildControl__control792();
 		__ctrl.Add(listitem6);
-		ListItem listitem7 = BuildControl_control793();
+		ListItem listitem7 = __BuildControl__control793();
 		__ctrl.Add(listitem7);
-		ListItem listitem8 = BuildControl_control794();
+		ListItem listitem8 = __BuildControl__control794();
 		__ctrl.Add(listitem8);
-		ListItem listitem9 = BuildControl_control795();
+		ListItem listitem9 = __BuildControl__control795();
 		__ctrl.Add(listitem9);
-		ListItem listitem10 = BuildControl_control796();
+		ListItem listitem10 = __BuildControl__control796();
 		__ctrl.Add(listitem10);
-		ListItem listitem11 = BuildControl_control797();
+		ListItem listitem11 = __BuildControl__control797();
 		__ctrl.Add(listitem11);
-		ListItem listitem12 = BuildControl_control798();
+		ListItem listitem12 = __BuildControl__control798();
 		__ctrl.Add(listitem12);
-		ListItem listitem13 = BuildControl_control799();
+		ListItem listitem13 = __BuildControl__control799();
 		__ctrl.Add(listitem13);
-		ListItem listitem14 = BuildControl_control800();
+		ListItem listitem14 = __BuildControl__control800();
 		__ctrl.Add(listitem14);
-		ListItem listitem15 = BuildControl_control801();
+		ListItem listitem15 = __BuildControl__control801();
 		__ctrl.Add(listitem15);
-		ListItem listitem16 = BuildControl_control802();
+		ListItem listitem16 = __BuildControl__control802();
 		__ctrl.Add(listitem16);
-		ListItem listitem17 = BuildControl_control803();
+		ListItem listitem17 = __BuildControl__control803();
 		__ctrl.Add(listitem17);
-		ListItem listitem18 = BuildControl_control804();
+		ListItem listitem18 = __BuildControl__control804();
 		__ctrl.Add(listitem18);
-		ListItem listitem19 = BuildControl_control805();
+		ListItem listitem19 = __BuildControl__control805();
 		__ctrl.Add(listitem19);
-		ListItem listitem20 = BuildControl_control806();
+		ListItem listitem20 = __BuildControl__control806();
 		__ctrl.Add(listitem20);
-		ListItem listitem21 = BuildControl_control807();
+		ListItem listitem21 = __BuildControl__control807();
 		__ctrl.Add(listitem21);
-		ListItem listitem22 = BuildControl_control808();
+		ListItem listitem22 = __BuildControl__control808();
 		__ctrl.Add(listitem22);
-		ListItem listitem23 = BuildControl_control809();
+		ListItem listitem23 = __BuildControl__control809();
 		__ctrl.Add(listitem23);
-		ListItem listitem24 = BuildControl_control810();
+		ListItem listitem24 = __BuildControl__control810();
 		__ctrl.Add(listitem24);
-		ListItem listitem25 = BuildControl_control811();
+		ListItem listitem25 = __BuildControl__control811();
 		__ctrl.Add(listitem25);
-		ListItem listitem26 = BuildControl_control812();
+		ListItem listitem26 = __BuildControl__control812();
 		__ctrl.Add(listitem26);
-		ListItem listitem27 = BuildControl_control813();
+		ListItem listitem27 = __BuildControl__control813();
 		__ctrl.Add(listitem27);
-		ListItem listitem28 = BuildControl_control814();
+		ListItem listitem28 = __BuildControl__control814();
 		__ctrl.Add(listitem28);
-		ListItem listitem29 = BuildControl_control815();
+		ListItem listitem29 = __BuildControl__control815();
 		__ctrl.Add(listitem29);
-		ListItem listitem30 = BuildControl_control816();
+		ListItem listitem30 = __BuildControl__control816();
 		__ctrl.Add(listitem30);
-		ListItem listitem31 = BuildControl_control817();
+		ListItem listitem31 = __BuildControl__control817();
 		__ctrl.Add(listitem31);
-		ListItem listitem32 = BuildControl_control818();
+		ListItem listitem32 = __BuildControl__control818();
 		__ctrl.Add(listitem32);
-		ListItem listitem33 = BuildControl_control819();
+		ListItem listitem33 = __BuildControl__control819();
 		__ctrl.Add(listitem33);
-		ListItem listitem34 = BuildControl_control820();
+		ListItem listitem34 = __BuildControl__control820();
 		__ctrl.Add(listitem34);
-		ListItem listitem35 = BuildControl_control821();
+		ListItem listitem35 = __BuildControl__control821();
 		__ctrl.Add(listitem35);
-		ListItem listitem36 = BuildControl_control822();
+		ListItem listitem36 = __BuildControl__control822();
 		__ctrl.Add(listitem36);
-		ListItem listitem37 = BuildControl_control823();
+		ListItem listitem37 = __BuildControl__control823();
 		__ctrl.Add(listitem37);
-		ListItem listitem38 = BuildControl_control824();
+		ListItem listitem38 = __BuildControl__control824();
 		__ctrl.Add(listitem38);
-		ListItem listitem39 = BuildControl_control825();
+		ListItem listitem39 = __BuildControl__control825();
 		__ctrl.Add(listitem39);
-		ListItem listitem40 = BuildControl_control826();
+		ListItem listitem40 = __BuildControl__control826();
 		__ctrl.Add(listitem40);
-		ListItem listitem41 = BuildControl_control827();
+		ListItem listitem41 = __BuildControl__control827();
 		__ctrl.Add(listitem41);
-		ListItem listitem42 = BuildControl_control828();
+		ListItem listitem42 = __BuildControl__control828();
 		__ctrl.Add(listitem42);
-		ListItem listitem43 = BuildControl_control829();
+		ListItem listitem43 = __BuildControl__control829();
 		__ctrl.Add(listitem43);
-		ListItem listitem44 = BuildControl_control830();
+		ListItem listitem44 = __BuildControl__control830();
 		__ctrl.Add(listitem44);
-		ListItem listitem45 = BuildControl_control831();
+		ListItem listitem45 = __BuildControl__control831();
 		__ctrl.Add(listitem45);
-		ListItem listitem46 = BuildControl_control832();
+		ListItem listitem46 = __BuildControl__control832();
 		__ctrl.Add(listitem46);
-		ListItem listitem47 = BuildControl_control833();
+		ListItem listitem47 = __BuildControl__control833();
 		__ctrl.Add(listitem47);
-		ListItem listitem48 = BuildControl_control834();
+		ListItem listitem48 = __BuildControl__control834();
 		__ctrl.Add(listitem48);
-		ListItem listitem49 = BuildControl_control835();
+		ListItem listitem49 = __BuildControl__control835();
 		__ctrl.Add(listitem49);
-		ListItem listitem50 = BuildControl_control836();
+		ListItem listitem50 = __BuildControl__control836();
 		__ctrl.Add(listitem50);
-		ListItem listitem51 = BuildControl_control837();
+		ListItem listitem51 = __BuildControl__control837();
 		__ctrl.Add(listitem51);
-		ListItem listitem52 = BuildControl_control838();
+		ListItem listitem52 = __BuildControl__control838();
 		__ctrl.Add(listitem52);
-		ListItem listitem53 = BuildControl_control839();
+		ListItem listitem53 = __BuildControl__control839();
 		__ctrl.Add(listitem53);
-		ListItem listitem54 = BuildControl_control840();
+		ListItem listitem54 = __BuildControl__control840();
 		__ctrl.Add(listitem54);
-		ListItem listitem55 = BuildControl_control841();
+		ListItem listitem55 = __BuildControl__control841();
 		__ctrl.Add(listitem55);
-		ListItem listitem56 = BuildControl_control842();
+		ListItem listitem56 = __BuildControl__control842();
 		__ctrl.Add(listitem56);
-		ListItem listitem57 = BuildControl_control843();
+		ListItem listitem57 = __BuildControl__control843();
 		__ctrl.Add(listitem57);
-		ListItem listitem58 = BuildControl_control844();
+		ListItem listitem58 = __BuildControl__control844();
 		__ctrl.Add(listitem58);
-		ListItem listitem59 = BuildControl_control845();
+		ListItem listitem59 = __BuildControl__control845();
 		__ctrl.Add(listitem59);
-		ListItem listitem60 = BuildControl_control846();
+		ListItem listitem60 = __BuildControl__control846();
 		__ctrl.Add(listitem60);
-		ListItem listitem61 = BuildControl_control847();
+		ListItem listitem61 = __BuildControl__control847();
 		__ctrl.Add(listitem61);
-		ListItem listitem62 = BuildControl_control848();
+		ListItem listitem62 = __BuildControl__control848();
 		__ctrl.Add(listitem62);
 	}
 
@@ -769,7 +769,7 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 		ctrl.ID = "f_m2";
 		ctrl.CssClass = "Form_fields";
 		ctrl.Width = new System.Web.UI.WebControls.Unit(99d, System.Web.UI.WebControls.UnitType.Percentage);
-		BuildControl_control786(ctrl.Items);
+		__BuildControl__control786(ctrl.Items);
 		return ctrl;
 	}
 
