@@ -10,7 +10,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     
     
-    public partial class @hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, System.Web.IHttpHandler {
+    public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.View __BuildControlView6() {

@@ -1,7 +1,6 @@
 namespace ASP {
     using System.Drawing;
     using System.Web;
-    using System.Web.UI.HtmlControls;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
@@ -84,7 +83,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControlTextBox9() {
             System.Web.UI.WebControls.TextBox __ctrl;
             this.TextBox9 = __ctrl = new System.Web.UI.WebControls.TextBox();
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "TextBox9";
             return __ctrl;
         }
@@ -93,14 +92,13 @@ namespace ASP {
         private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlReqValidatorDoctorName() {
             System.Web.UI.WebControls.RequiredFieldValidator __ctrl;
             this.ReqValidatorDoctorName = __ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
-            ((System.Web.UI.WebControls.RequiredFieldValidator)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ControlToValidate = "TextBox9";
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             __ctrl.ErrorMessage = "Enter Doctor Name";
             __ctrl.ID = "ReqValidatorDoctorName";
             __ctrl.ValidationGroup = "InDoor";
-            System.Web.UI.WebControls.FontInfo __fontinfo = __ctrl.Font;
-            __fontinfo.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Verdana"};
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             return __ctrl;
@@ -182,7 +180,7 @@ namespace ASP {
         private System.Web.UI.WebControls.DropDownList __BuildControlspdrp() {
             System.Web.UI.WebControls.DropDownList __ctrl;
             this.spdrp = __ctrl = new System.Web.UI.WebControls.DropDownList();
-            ((System.Web.UI.WebControls.DropDownList)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "spdrp";
             __ctrl.Width = new System.Web.UI.WebControls.Unit(155, System.Web.UI.WebControls.UnitType.Pixel);
             __ctrl.DataTextField = "deptname";
@@ -193,15 +191,14 @@ namespace ASP {
         private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlReqValidatorSpecializaion() {
             System.Web.UI.WebControls.RequiredFieldValidator __ctrl;
             this.ReqValidatorSpecializaion = __ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
-            ((System.Web.UI.WebControls.RequiredFieldValidator)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "ReqValidatorSpecializaion";
             __ctrl.ValidationGroup = "InDoor";
             __ctrl.ErrorMessage = "Select Department Name Or Please Go to Department Link";
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             __ctrl.ControlToValidate = "spdrp";
             __ctrl.InitialValue = "Select Department Name";
-            System.Web.UI.WebControls.FontInfo __fontinfo = __ctrl.Font;
-            __fontinfo.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Verdana"};
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             return __ctrl;
@@ -282,7 +279,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControlTextBox4() {
             System.Web.UI.WebControls.TextBox __ctrl;
             this.TextBox4 = __ctrl = new System.Web.UI.WebControls.TextBox();
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "TextBox4";
             return __ctrl;
         }
@@ -291,14 +288,13 @@ namespace ASP {
         private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlReqValidatorDegree() {
             System.Web.UI.WebControls.RequiredFieldValidator __ctrl;
             this.ReqValidatorDegree = __ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
-            ((System.Web.UI.WebControls.RequiredFieldValidator)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ControlToValidate = "TextBox4";
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             __ctrl.ErrorMessage = "Enter Degree";
             __ctrl.ID = "ReqValidatorDegree";
             __ctrl.ValidationGroup = "InDoor";
-            System.Web.UI.WebControls.FontInfo __fontinfo = __ctrl.Font;
-            __fontinfo.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Verdana"};
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             return __ctrl;
@@ -379,7 +375,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControlTextBox11() {
             System.Web.UI.WebControls.TextBox __ctrl;
             this.TextBox11 = __ctrl = new System.Web.UI.WebControls.TextBox();
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "TextBox11";
             return __ctrl;
         }
@@ -388,13 +384,12 @@ namespace ASP {
         private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlRequiredFieldValidator1() {
             System.Web.UI.WebControls.RequiredFieldValidator __ctrl;
             this.RequiredFieldValidator1 = __ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
-            ((System.Web.UI.WebControls.RequiredFieldValidator)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "RequiredFieldValidator1";
             __ctrl.ControlToValidate = "TextBox11";
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             __ctrl.ErrorMessage = "Enter Designation";
-            System.Web.UI.WebControls.FontInfo __fontinfo = __ctrl.Font;
-            __fontinfo.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Verdana"};
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ValidationGroup = "InDoor";
@@ -476,7 +471,7 @@ namespace ASP {
         private System.Web.UI.WebControls.TextBox __BuildControlTextBox10() {
             System.Web.UI.WebControls.TextBox __ctrl;
             this.TextBox10 = __ctrl = new System.Web.UI.WebControls.TextBox();
-            ((System.Web.UI.WebControls.TextBox)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "TextBox10";
             return __ctrl;
         }
@@ -485,14 +480,13 @@ namespace ASP {
         private System.Web.UI.WebControls.RequiredFieldValidator __BuildControlReqvalidatorExprience() {
             System.Web.UI.WebControls.RequiredFieldValidator __ctrl;
             this.ReqvalidatorExprience = __ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
-            ((System.Web.UI.WebControls.RequiredFieldValidator)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ControlToValidate = "TextBox10";
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             __ctrl.ErrorMessage = "Enter Exprience";
             __ctrl.ID = "ReqvalidatorExprience";
             __ctrl.ValidationGroup = "InDoor";
-            System.Web.UI.WebControls.FontInfo __fontinfo = __ctrl.Font;
-            __fontinfo.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Verdana"};
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             return __ctrl;
@@ -502,15 +496,14 @@ namespace ASP {
         private System.Web.UI.WebControls.RegularExpressionValidator __BuildControlRangeValidatorExprience() {
             System.Web.UI.WebControls.RegularExpressionValidator __ctrl;
             this.RangeValidatorExprience = __ctrl = new System.Web.UI.WebControls.RegularExpressionValidator();
-            ((System.Web.UI.WebControls.RegularExpressionValidator)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ControlToValidate = "TextBox10";
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             __ctrl.ErrorMessage = "Exprience Support  Number Only";
             __ctrl.ID = "RangeValidatorExprience";
             __ctrl.ValidationExpression = "[0 1 2 3 4 5 6 7 8 9]*";
             __ctrl.ValidationGroup = "InDoor";
-            System.Web.UI.WebControls.FontInfo __fontinfo = __ctrl.Font;
-            __fontinfo.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Verdana"};
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             return __ctrl;
@@ -570,14 +563,13 @@ namespace ASP {
         private System.Web.UI.WebControls.Label __BuildControllblmsgIndoor() {
             System.Web.UI.WebControls.Label __ctrl;
             this.lblmsgIndoor = __ctrl = new System.Web.UI.WebControls.Label();
-            ((System.Web.UI.WebControls.Label)(__ctrl)).ApplyStyleSheetSkin(this);
+            __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lblmsgIndoor";
             __ctrl.CssClass = "fieldname";
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.ForeColor = System.Drawing.Color.Red;
             __ctrl.Width = new System.Web.UI.WebControls.Unit(347, System.Web.UI.WebControls.UnitType.Pixel);
-            System.Web.UI.WebControls.FontInfo __fontinfo = __ctrl.Font;
-            __fontinfo.Names = new string[] {
+            __ctrl.Font.Names = new string[] {
                     "Verdana"};
             return __ctrl;
         }

@@ -6,7 +6,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control74() {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "right";
+            @__ctrl.Align = "right";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100px; height: 18px;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                        "));
@@ -49,7 +49,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTable @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
             this.tbl_oncology = @__ctrl;
-            ((System.Web.UI.HtmlControls.HtmlTable)(@__ctrl)).ID = "tbl_oncology";
+            @__ctrl.ID = "tbl_oncology";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 136px");
             this.__BuildControl__control64(@__ctrl.Rows);
             return @__ctrl;
@@ -59,8 +59,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control80() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "0";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Sleep Lab";
+            @__ctrl.Value = "0";
+            @__ctrl.Text = "Sleep Lab";
             return @__ctrl;
         }
         
@@ -77,13 +77,13 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
             this.chk_Respiratory_Medicine = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).ID = "chk_Respiratory_Medicine";
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Font.Bold = true;
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(192)));
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Height = new System.Web.UI.WebControls.Unit(3, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(94, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Font.Names = new string[] {
+            @__ctrl.ID = "chk_Respiratory_Medicine";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(3, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(94, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Names = new string[] {
                     "Verdana"};
             this.__BuildControl__control79(@__ctrl.Items);
             return @__ctrl;
@@ -94,8 +94,8 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 102px");
-            ((System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).VAlign = "top";
-            ((System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).ColSpan = 2;
+            @__ctrl.VAlign = "top";
+            @__ctrl.ColSpan = 2;
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                            "));
             System.Web.UI.WebControls.CheckBoxList chk_Respiratory_Medicine;
@@ -125,12 +125,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.btnUpdateMedicine = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "btnUpdateMedicine";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.ID = "btnUpdateMedicine";
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Update"));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.btnUpdateMedicine_Click);
+            @__ctrl.Click += new System.EventHandler(this.btnUpdateMedicine_Click);
             return @__ctrl;
         }
         
@@ -153,12 +153,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lk_cancel_3 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "lk_cancel_3";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.ID = "lk_cancel_3";
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Cancel"));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lk_cancel_3_Click);
+            @__ctrl.Click += new System.EventHandler(this.lk_cancel_3_Click);
             return @__ctrl;
         }
         
@@ -166,7 +166,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control84() {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "right";
+            @__ctrl.Align = "right";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 102px; height: 17px;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                    "));
@@ -209,7 +209,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTable @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
             this.tbl_respiratory_service = @__ctrl;
-            ((System.Web.UI.HtmlControls.HtmlTable)(@__ctrl)).ID = "tbl_respiratory_service";
+            @__ctrl.ID = "tbl_respiratory_service";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 152px");
             this.__BuildControl__control75(@__ctrl.Rows);
             return @__ctrl;
@@ -219,8 +219,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control90() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "1";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Dialysis(Haemo)";
+            @__ctrl.Value = "1";
+            @__ctrl.Text = "Dialysis(Haemo)";
             return @__ctrl;
         }
         
@@ -228,8 +228,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control91() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "2";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Dialysis(CRRT)";
+            @__ctrl.Value = "2";
+            @__ctrl.Text = "Dialysis(CRRT)";
             return @__ctrl;
         }
         
@@ -237,8 +237,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control92() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "3";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Dialysis(Peritonial)";
+            @__ctrl.Value = "3";
+            @__ctrl.Text = "Dialysis(Peritonial)";
             return @__ctrl;
         }
         
@@ -261,13 +261,13 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
             this.chk_Nephrology = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).ID = "chk_Nephrology";
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Font.Bold = true;
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(192)));
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Height = new System.Web.UI.WebControls.Unit(66, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(162, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Font.Names = new string[] {
+            @__ctrl.ID = "chk_Nephrology";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(66, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(162, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Names = new string[] {
                     "Verdana"};
             this.__BuildControl__control89(@__ctrl.Items);
             return @__ctrl;
@@ -278,7 +278,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100px");
-            ((System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).ColSpan = 2;
+            @__ctrl.ColSpan = 2;
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                            "));
             System.Web.UI.WebControls.CheckBoxList chk_Nephrology;
@@ -308,12 +308,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lkupdateNephrology = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "lkupdateNephrology";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.ID = "lkupdateNephrology";
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Update"));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lkupdateNephrology_Click);
+            @__ctrl.Click += new System.EventHandler(this.lkupdateNephrology_Click);
             return @__ctrl;
         }
         
@@ -336,12 +336,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lk_cancel_4 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "lk_cancel_4";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.ID = "lk_cancel_4";
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Cancel"));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lk_cancel_4_Click);
+            @__ctrl.Click += new System.EventHandler(this.lk_cancel_4_Click);
             return @__ctrl;
         }
         
@@ -349,7 +349,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control96() {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "right";
+            @__ctrl.Align = "right";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100px");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                    "));
@@ -392,7 +392,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTable @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTable();
             this.tbl_nephrology = @__ctrl;
-            ((System.Web.UI.HtmlControls.HtmlTable)(@__ctrl)).ID = "tbl_nephrology";
+            @__ctrl.ID = "tbl_nephrology";
             this.__BuildControl__control85(@__ctrl.Rows);
             return @__ctrl;
         }
@@ -403,15 +403,15 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lkCardiology = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "lkCardiology";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Bold = true;
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Names = new string[] {
+            @__ctrl.ID = "lkCardiology";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
                     "Arial"};
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(7, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(7, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Edit Section"));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lkCardiology_Click);
+            @__ctrl.Click += new System.EventHandler(this.lkCardiology_Click);
             return @__ctrl;
         }
         
@@ -421,15 +421,15 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lkEnt = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "lkEnt";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Bold = true;
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Names = new string[] {
+            @__ctrl.ID = "lkEnt";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
                     "Arial"};
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(7, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(7, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Edit Section"));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lkEnt_Click);
+            @__ctrl.Click += new System.EventHandler(this.lkEnt_Click);
             return @__ctrl;
         }
         
@@ -439,15 +439,15 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lkGastroenterology = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "lkGastroenterology";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Bold = true;
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Names = new string[] {
+            @__ctrl.ID = "lkGastroenterology";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
                     "Arial"};
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(7, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(7, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Edit Section"));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lkGastroenterology_Click);
+            @__ctrl.Click += new System.EventHandler(this.lkGastroenterology_Click);
             return @__ctrl;
         }
         
@@ -457,15 +457,15 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lkCardiac = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "lkCardiac";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Bold = true;
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Names = new string[] {
+            @__ctrl.ID = "lkCardiac";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Names = new string[] {
                     "Arial"};
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(7, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(7, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Edit Section"));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lkCardiac_Click);
+            @__ctrl.Click += new System.EventHandler(this.lkCardiac_Click);
             return @__ctrl;
         }
         
@@ -473,8 +473,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control102() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "1";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Angiography";
+            @__ctrl.Value = "1";
+            @__ctrl.Text = "Angiography";
             return @__ctrl;
         }
         
@@ -482,8 +482,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control103() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "2";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Angioplasty";
+            @__ctrl.Value = "2";
+            @__ctrl.Text = "Angioplasty";
             return @__ctrl;
         }
         
@@ -491,8 +491,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control104() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "3";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Pacemaker";
+            @__ctrl.Value = "3";
+            @__ctrl.Text = "Pacemaker";
             return @__ctrl;
         }
         
@@ -500,8 +500,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control105() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "4";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "BMV";
+            @__ctrl.Value = "4";
+            @__ctrl.Text = "BMV";
             return @__ctrl;
         }
         
@@ -509,8 +509,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control106() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "5";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Unstable Angina";
+            @__ctrl.Value = "5";
+            @__ctrl.Text = "Unstable Angina";
             return @__ctrl;
         }
         
@@ -518,8 +518,8 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control107() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Value = "6";
-            ((System.Web.UI.WebControls.ListItem)(@__ctrl)).Text = "Chest Pain";
+            @__ctrl.Value = "6";
+            @__ctrl.Text = "Chest Pain";
             return @__ctrl;
         }
         
@@ -551,13 +551,13 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.CheckBoxList();
             this.chk_cardiology = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).ID = "chk_cardiology";
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Font.Bold = true;
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(192)));
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Height = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(137, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.CheckBoxList)(@__ctrl)).Font.Names = new string[] {
+            @__ctrl.ID = "chk_cardiology";
+            @__ctrl.Font.Bold = true;
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(137, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Font.Names = new string[] {
                     "Verdana"};
             this.__BuildControl__control101(@__ctrl.Items);
             return @__ctrl;
@@ -568,7 +568,7 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 100px");
-            ((System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).ColSpan = 2;
+            @__ctrl.ColSpan = 2;
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                            "));
             System.Web.UI.WebControls.CheckBoxList chk_cardiology;
@@ -598,12 +598,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lkupdateCardiology = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "lkupdateCardiology";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.ID = "lkupdateCardiology";
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Update"));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lkupdateCardiology_Click);
+            @__ctrl.Click += new System.EventHandler(this.lkupdateCardiology_Click);
             return @__ctrl;
         }
         
@@ -626,12 +626,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.WebControls.LinkButton();
             this.lk_cancel_5 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ID = "lk_cancel_5";
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.ID = "lk_cancel_5";
+            @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Cancel"));
-            ((System.Web.UI.WebControls.LinkButton)(@__ctrl)).Click += new System.EventHandler(this.lk_cancel_5_Click);
+            @__ctrl.Click += new System.EventHandler(this.lk_cancel_5_Click);
             return @__ctrl;
         }
         
@@ -639,7 +639,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control111() {
             System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            ((System.Web.UI.HtmlControls.HtmlTableCell)(@__ctrl)).Align = "right";
+            @__ctrl.Align = "right";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "width: 60px; text-align: right; height: 18px;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                                                    "));
