@@ -1,3 +1,5 @@
+#pragma warning disable 1591
+
 namespace ASP {
     using System;
     using System.Web;
