@@ -119,10 +119,8 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter Security Code";
             @__ctrl.ValidationGroup = "Bank1";
-            System.Web.UI.WebControls.FontInfo @__fontInfo = @__ctrl.Font;
-            string[] @__names = new string[1];
-            @__names[0] = "Verdana";
-            @__fontInfo.Names = @__names;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new Unit(8D, UnitType.Point));
             return @__ctrl;
         }
@@ -183,10 +181,8 @@ namespace ASP {
             @__ctrl.ShowMessageBox = true;
             @__ctrl.ShowSummary = false;
             @__ctrl.ValidationGroup = "Bank1";
-            System.Web.UI.WebControls.FontInfo @__fontInfo = @__ctrl.Font;
-            string[] @__names = new string[1];
-            @__names[0] = "Verdana";
-            @__fontInfo.Names = @__names;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new Unit(8D, UnitType.Point));
             return @__ctrl;
         }
@@ -367,10 +363,8 @@ namespace ASP {
             @__ctrl.Text = "Enter Second Account Details";
             @__ctrl.ToolTip = "If you want to enter your secondary bank account in case of some dilemma with the f"
                     + "irst account then click here.";
-            System.Web.UI.WebControls.FontInfo @__fontInfo = @__ctrl.Font;
-            string[] @__names = new string[1];
-            @__names[0] = "Verdana";
-            @__fontInfo.Names = @__names;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.CheckedChanged += new System.EventHandler(this.CheckBox1_CheckedChanged);
             return @__ctrl;
         }
@@ -493,10 +487,8 @@ namespace ASP {
             @__ctrl.ErrorMessage = "Enter Security Code";
             @__ctrl.SetFocusOnError = true;
             @__ctrl.ValidationGroup = "SecurityPanel";
-            System.Web.UI.WebControls.FontInfo @__fontInfo = @__ctrl.Font;
-            string[] @__names = new string[1];
-            @__names[0] = "Verdana";
-            @__fontInfo.Names = @__names;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new Unit(8D, UnitType.Point));
             return @__ctrl;
         }
@@ -569,10 +561,8 @@ namespace ASP {
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new Unit(8D, UnitType.Point));
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(279D, System.Web.UI.WebControls.UnitType.Pixel);
-            System.Web.UI.WebControls.FontInfo @__fontInfo = @__ctrl.Font;
-            string[] @__names = new string[1];
-            @__names[0] = "Verdana";
-            @__fontInfo.Names = @__names;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -662,10 +652,8 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter Bank Name";
             @__ctrl.ValidationGroup = "Bank2";
-            System.Web.UI.WebControls.FontInfo @__fontInfo = @__ctrl.Font;
-            string[] @__names = new string[1];
-            @__names[0] = "Verdana";
-            @__fontInfo.Names = @__names;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new Unit(8D, UnitType.Point));
             return @__ctrl;
         }

@@ -159,9 +159,8 @@ namespace ASP {
             @__ctrl.ID = "ValidationSummaryBed";
             @__ctrl.DisplayMode = global::System.Web.UI.WebControls.ValidationSummaryDisplayMode.List;
             @__ctrl.ValidationGroup = "Bed";
-            string[] @__fontNames = new string[1];
-            @__fontNames[0] = "Verdana";
-            @__ctrl.Font.Names = @__fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }

@@ -74,9 +74,8 @@ namespace ASP {
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(84)))), ((int)(((byte)(9)))));
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(255D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = false;
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -168,9 +167,8 @@ namespace ASP {
             @__ctrl.Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter Department No";
             @__ctrl.ValidationGroup = "Department";
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -271,9 +269,8 @@ namespace ASP {
             @__ctrl.Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter Department Name";
             @__ctrl.ValidationGroup = "Department";
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -332,9 +329,8 @@ namespace ASP {
             @__ctrl.ShowMessageBox = true;
             @__ctrl.ShowSummary = false;
             @__ctrl.ValidationGroup = "Department";
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -473,9 +469,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lbldrname";
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -487,9 +482,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "getadId";
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -518,9 +512,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Label4";
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -547,9 +540,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Label7";
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -561,9 +553,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Label8";
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -575,9 +566,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "getadjoppItem";
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -589,9 +579,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "getdrpadjopp";
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -613,9 +602,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Label3";
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -763,9 +751,8 @@ namespace ASP {
             @__ctrl.Display = global::System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter Doctor ID";
             @__ctrl.ValidationGroup = "InDoor";
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }

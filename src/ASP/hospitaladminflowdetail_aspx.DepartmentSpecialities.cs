@@ -73,9 +73,8 @@ namespace ASP {
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = System.Drawing.Color.Black;
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(450D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -291,9 +290,8 @@ namespace ASP {
             @__ctrl.ID = "lblmsg";
             @__ctrl.Font.Bold = true;
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(0)))), ((int)(((byte)(51)))));
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -308,9 +306,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lk1";
             @__ctrl.Font.Bold = true;
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Arial";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Arial"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(7D, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             @__parser = (global::System.Web.UI.IParserAccessor)(@__ctrl);
@@ -329,9 +326,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lk2";
             @__ctrl.Font.Bold = true;
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Arial";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Arial"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(7D, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             @__parser = (global::System.Web.UI.IParserAccessor)(@__ctrl);
@@ -350,9 +346,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lkMedicine";
             @__ctrl.Font.Bold = true;
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Arial";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Arial"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(7D, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             @__parser = (global::System.Web.UI.IParserAccessor)(@__ctrl);
@@ -371,9 +366,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lkNephrology";
             @__ctrl.Font.Bold = true;
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Arial";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Arial"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(7D, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             @__parser = (global::System.Web.UI.IParserAccessor)(@__ctrl);
@@ -422,9 +416,8 @@ namespace ASP {
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
             @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(3D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(142D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             this.__BuildControl__control57(@__ctrl.Items);
             return @__ctrl;
         }
@@ -608,9 +601,8 @@ namespace ASP {
             @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
             @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(40D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(148D, global::System.Web.UI.WebControls.UnitType.Pixel);
-            string[] fontNames = new string[1];
-            fontNames[0] = @"Verdana";
-            @__ctrl.Font.Names = fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             this.__BuildControl__control68(@__ctrl.Items);
             return @__ctrl;
         }

@@ -193,9 +193,8 @@ namespace ASP {
             @__ctrl.ErrorMessage = "Pls Select Availability";
             @__ctrl.InitialValue = "Selected";
             @__ctrl.ValidationGroup = "Avail";
-            string[] __fontNames1 = new string[1];
-            __fontNames1[0] = "Verdana";
-            @__ctrl.Font.Names = __fontNames1;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -371,9 +370,8 @@ namespace ASP {
             @__ctrl.ShowMessageBox = true;
             @__ctrl.ShowSummary = false;
             @__ctrl.ValidationGroup = "Avail";
-            string[] __fontNames1 = new string[1];
-            __fontNames1[0] = "Verdana";
-            @__ctrl.Font.Names = __fontNames1;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8D, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -674,9 +672,8 @@ namespace ASP {
             @__ctrl.ForeColor = global::System.Drawing.Color.Red;
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(366D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Bold = true;
-            string[] __fontNames1 = new string[1];
-            __fontNames1[0] = "Verdana";
-            @__ctrl.Font.Names = __fontNames1;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         

@@ -76,15 +76,15 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control989() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__parser;
-            @__parser = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__parser.Align = "center";
-            @__parser.Attributes["class"] = "blackbold2";
-            @__parser.VAlign = "middle";
-            @__parser.Width = "20";
-            System.Web.UI.IParserAccessor @__parser1 = ((System.Web.UI.IParserAccessor)(@__parser));
-            @__parser1.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <span style=\"font-size: 8pt; font-family: Verdana;\">:</span>"));
-            return @__parser;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "center";
+            @__ctrl.Attributes["class"] = "blackbold2";
+            @__ctrl.VAlign = "middle";
+            @__ctrl.Width = "20";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <span style=\"font-size: 8pt; font-family: Verdana;\">:</span>"));
+            return @__ctrl;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -109,11 +109,8 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter Account Name";
             @__ctrl.ValidationGroup = "Bank2";
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -179,15 +176,15 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control992() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__parser;
-            @__parser = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__parser.Align = "center";
-            @__parser.Attributes["class"] = "blackbold2";
-            @__parser.VAlign = "middle";
-            @__parser.Width = "20";
-            System.Web.UI.IParserAccessor @__parser1 = ((System.Web.UI.IParserAccessor)(@__parser));
-            @__parser1.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <span style=\"font-size: 8pt; font-family: Verdana;\">:</span>"));
-            return @__parser;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "center";
+            @__ctrl.Attributes["class"] = "blackbold2";
+            @__ctrl.VAlign = "middle";
+            @__ctrl.Width = "20";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <span style=\"font-size: 8pt; font-family: Verdana;\">:</span>"));
+            return @__ctrl;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -212,11 +209,8 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter Account No";
             @__ctrl.ValidationGroup = "Bank2";
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -282,15 +276,15 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control995() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__parser;
-            @__parser = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__parser.Align = "center";
-            @__parser.Attributes["class"] = "blackbold2";
-            @__parser.VAlign = "middle";
-            @__parser.Width = "20";
-            System.Web.UI.IParserAccessor @__parser1 = ((System.Web.UI.IParserAccessor)(@__parser));
-            @__parser1.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <span style=\"font-size: 8pt; font-family: Verdana;\">:</span>"));
-            return @__parser;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "center";
+            @__ctrl.Attributes["class"] = "blackbold2";
+            @__ctrl.VAlign = "middle";
+            @__ctrl.Width = "20";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <span style=\"font-size: 8pt; font-family: Verdana;\">:</span>"));
+            return @__ctrl;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -363,15 +357,15 @@ namespace ASP {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control998() {
-            System.Web.UI.HtmlControls.HtmlTableCell @__parser;
-            @__parser = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-            @__parser.Align = "center";
-            @__parser.Attributes["class"] = "blackbold2";
-            @__parser.VAlign = "middle";
-            @__parser.Width = "20";
-            System.Web.UI.IParserAccessor @__parser1 = ((System.Web.UI.IParserAccessor)(@__parser));
-            @__parser1.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <span style=\"font-size: 8pt; font-family: Verdana;\">:</span>"));
-            return @__parser;
+            System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            @__ctrl.Align = "center";
+            @__ctrl.Attributes["class"] = "blackbold2";
+            @__ctrl.VAlign = "middle";
+            @__ctrl.Width = "20";
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            <span style=\"font-size: 8pt; font-family: Verdana;\">:</span>"));
+            return @__ctrl;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -436,11 +430,8 @@ namespace ASP {
             @__ctrl.ShowMessageBox = true;
             @__ctrl.ShowSummary = false;
             @__ctrl.ValidationGroup = "Bank2";
-            System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }

@@ -197,13 +197,10 @@ namespace ASP {
             @__ctrl.ID = "chk_opd_ipd_service";
             @__ctrl.BackColor = System.Drawing.Color.LightGray;
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__fontObj1;
-            string[] @__fontObj2 = new string[1];
-            @__fontObj2[0] = "Verdana";
-            @__fontObj1 = @__ctrl.Font;
-            @__fontObj1.Names = @__fontObj2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(0)), ((int)(0)), ((int)(153)));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(153)))));
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(1, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.RepeatColumns = 2;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(367, System.Web.UI.WebControls.UnitType.Pixel);
@@ -252,13 +249,10 @@ namespace ASP {
             @__ctrl.ID = "lk_service_update_1";
             @__ctrl.Font.Bold = false;
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor @__parser;
-            System.Web.UI.WebControls.FontInfo @__fontObj1;
-            string[] @__fontObj2 = new string[1];
-            @__fontObj2[0] = "Verdana";
-            @__fontObj1 = @__ctrl.Font;
-            @__fontObj1.Names = @__fontObj2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Update"));
             @__ctrl.Click += new System.EventHandler(this.lk_service_update_1_Click);
@@ -288,13 +282,10 @@ namespace ASP {
             @__ctrl.ID = "lk_service_done_1";
             @__ctrl.Font.Bold = false;
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(204)), ((int)(0)), ((int)(102)));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(0)))), ((int)(((byte)(102)))));
             System.Web.UI.IParserAccessor @__parser;
-            System.Web.UI.WebControls.FontInfo @__fontObj1;
-            string[] @__fontObj2 = new string[1];
-            @__fontObj2[0] = "Verdana";
-            @__fontObj1 = @__ctrl.Font;
-            @__fontObj1.Names = @__fontObj2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Cancel"));
             @__ctrl.Click += new System.EventHandler(this.lk_service_done_1_Click);
@@ -597,11 +588,8 @@ namespace ASP {
             @__ctrl.ID = "lblmsgbed";
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__fontObj1;
-            string[] @__fontObj2 = new string[1];
-            @__fontObj2[0] = "Verdana";
-            @__fontObj1 = @__ctrl.Font;
-            @__fontObj1.Names = @__fontObj2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -633,11 +621,8 @@ namespace ASP {
             @__ctrl.ErrorMessage = "Select Bed Type ";
             @__ctrl.InitialValue = "Select Bed Type";
             @__ctrl.ValidationGroup = "Bed";
-            System.Web.UI.WebControls.FontInfo @__fontObj1;
-            string[] @__fontObj2 = new string[1];
-            @__fontObj2[0] = "Verdana";
-            @__fontObj1 = @__ctrl.Font;
-            @__fontObj1.Names = @__fontObj2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -650,11 +635,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "Label6";
             System.Web.UI.IParserAccessor @__parser;
-            System.Web.UI.WebControls.FontInfo @__fontObj1;
-            string[] @__fontObj2 = new string[1];
-            @__fontObj2[0] = "Verdana";
-            @__fontObj1 = @__ctrl.Font;
-            @__fontObj1.Names = @__fontObj2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Enter New Bed Type "));

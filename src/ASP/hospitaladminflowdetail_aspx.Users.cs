@@ -22,8 +22,7 @@ namespace ASP {
             this.TextBox13 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "TextBox13";
-            global::System.Web.UI.WebControls.Unit __unit7 = global::System.Web.UI.WebControls.Unit.Pixel(155);
-            @__ctrl.Width = __unit7;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(155);
             return @__ctrl;
         }
         
@@ -38,11 +37,9 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter Password";
             @__ctrl.ValidationGroup = "Account";
-            string[] __theArray5 = new string[1];
-            __theArray5[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray5;
-            global::System.Web.UI.WebControls.FontUnit __unit8 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit8;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
         
@@ -69,8 +66,7 @@ namespace ASP {
             this.TextBox14 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "TextBox14";
-            global::System.Web.UI.WebControls.Unit __unit10 = global::System.Web.UI.WebControls.Unit.Pixel(155);
-            @__ctrl.Width = __unit10;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(155);
             return @__ctrl;
         }
         
@@ -85,11 +81,9 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter Account Name";
             @__ctrl.ValidationGroup = "Account";
-            string[] __theArray8 = new string[1];
-            __theArray8[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray8;
-            global::System.Web.UI.WebControls.FontUnit __unit11 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit11;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
         
@@ -101,14 +95,11 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblunmAccount";
             @__ctrl.CssClass = "fieldname";
-            global::System.Web.UI.WebControls.FontUnit __unit13 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit13;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = global::System.Drawing.Color.Red;
-            global::System.Web.UI.WebControls.Unit __unit14 = global::System.Web.UI.WebControls.Unit.Pixel(476);
-            @__ctrl.Width = __unit14;
-            string[] __theArray11 = new string[1];
-            __theArray11[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray11;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(476);
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -123,11 +114,9 @@ namespace ASP {
             @__ctrl.ShowMessageBox = true;
             @__ctrl.ShowSummary = false;
             @__ctrl.ValidationGroup = "Account";
-            string[] __theArray12 = new string[1];
-            __theArray12[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray12;
-            global::System.Web.UI.WebControls.FontUnit __unit15 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit15;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
         
@@ -140,10 +129,8 @@ namespace ASP {
             @__ctrl.ID = "subt";
             @__ctrl.ImageUrl = "~/Button/btn_Submit.gif";
             @__ctrl.ValidationGroup = "Account";
-            global::System.Web.UI.WebControls.Unit __unit16 = global::System.Web.UI.WebControls.Unit.Pixel(24);
-            @__ctrl.Height = __unit16;
-            global::System.Web.UI.WebControls.Unit __unit17 = global::System.Web.UI.WebControls.Unit.Pixel(70);
-            @__ctrl.Width = __unit17;
+            @__ctrl.Height = global::System.Web.UI.WebControls.Unit.Pixel(24);
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(70);
             @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.subt_Click);
             return @__ctrl;
         }
@@ -171,8 +158,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             @__ctrl.CssClass = "font_u";
             @__ctrl.Font.Underline = false;
-            global::System.Web.UI.WebControls.FontUnit __unit19 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit19;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Click += new System.EventHandler(this.LKAccountPrev_Click);
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
@@ -189,11 +175,9 @@ namespace ASP {
             @__ctrl.ID = "LKAccointNext";
             @__ctrl.CausesValidation = false;
             @__ctrl.CssClass = "font_u";
-            global::System.Web.UI.WebControls.Unit __unit20 = global::System.Web.UI.WebControls.Unit.Pixel(54);
-            @__ctrl.Width = __unit20;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(54);
             @__ctrl.Font.Underline = false;
-            global::System.Web.UI.WebControls.FontUnit __unit21 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit21;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Click += new System.EventHandler(this.LKAccointNext_Click);
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
@@ -303,15 +287,12 @@ namespace ASP {
             @__ctrl.ID = "Label11";
             @__ctrl.CssClass = "fieldname";
             @__ctrl.Font.Bold = true;
-            string[] __theArray19 = new string[1];
-            __theArray19[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray19;
-            global::System.Web.UI.WebControls.FontUnit __unit24 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit24;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Underline = true;
             @__ctrl.ForeColor = global::System.Drawing.Color.Navy;
-            global::System.Web.UI.WebControls.Unit __unit25 = global::System.Web.UI.WebControls.Unit.Pixel(386);
-            @__ctrl.Width = __unit25;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(386);
             return @__ctrl;
         }
         
@@ -324,14 +305,11 @@ namespace ASP {
             @__ctrl.ID = "lbl_usernm_avail0";
             @__ctrl.CssClass = "fieldname";
             @__ctrl.Font.Bold = true;
-            global::System.Web.UI.WebControls.FontUnit __unit27 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit27;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = global::System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            global::System.Web.UI.WebControls.Unit __unit28 = global::System.Web.UI.WebControls.Unit.Pixel(488);
-            @__ctrl.Width = __unit28;
-            string[] __theArray20 = new string[1];
-            __theArray20[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray20;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(488);
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -345,11 +323,9 @@ namespace ASP {
             @__ctrl.ControlToValidate = "txtPatientUser";
             @__ctrl.ErrorMessage = "Enter User Name";
             @__ctrl.ValidationGroup = "CheckPatient";
-            string[] __theArray22 = new string[1];
-            __theArray22[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray22;
-            global::System.Web.UI.WebControls.FontUnit __unit29 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit29;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
         
@@ -360,8 +336,7 @@ namespace ASP {
             this.txtPatientUser = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txtPatientUser";
-            global::System.Web.UI.WebControls.Unit __unit30 = global::System.Web.UI.WebControls.Unit.Pixel(155);
-            @__ctrl.Width = __unit30;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(155);
             return @__ctrl;
         }
         
@@ -373,14 +348,12 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lkbtnPatient";
             @__ctrl.CssClass = "font";
-            global::System.Web.UI.WebControls.FontUnit __unit31 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit31;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ToolTip = "Check the availability of this username";
             @__ctrl.ValidationGroup = "CheckPatient";
             @__ctrl.Font.Bold = false;
-            string[] __theArray24 = new string[1];
-            __theArray24[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray24;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Click += new System.EventHandler(this.lkbtnPatient_Click);
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
@@ -396,8 +369,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "TextBox16";
             @__ctrl.TextMode = System.Web.UI.WebControls.TextBoxMode.Password;
-            global::System.Web.UI.WebControls.Unit __unit32 = global::System.Web.UI.WebControls.Unit.Pixel(155);
-            @__ctrl.Width = __unit32;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(155);
             return @__ctrl;
         }
         
@@ -412,11 +384,9 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter User Name";
             @__ctrl.ValidationGroup = "Patient";
-            string[] __theArray30 = new string[1];
-            __theArray30[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray30;
-            global::System.Web.UI.WebControls.FontUnit __unit33 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit33;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
         
@@ -427,8 +397,7 @@ namespace ASP {
             this.TextBox17 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "TextBox17";
-            global::System.Web.UI.WebControls.Unit __unit35 = global::System.Web.UI.WebControls.Unit.Pixel(155);
-            @__ctrl.Width = __unit35;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(155);
             return @__ctrl;
         }
         
@@ -443,11 +412,9 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter Password";
             @__ctrl.ValidationGroup = "Patient";
-            string[] __theArray34 = new string[1];
-            __theArray34[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray34;
-            global::System.Web.UI.WebControls.FontUnit __unit36 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit36;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
         
@@ -474,8 +441,7 @@ namespace ASP {
             this.TextBox18 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "TextBox18";
-            global::System.Web.UI.WebControls.Unit __unit37 = global::System.Web.UI.WebControls.Unit.Pixel(155);
-            @__ctrl.Width = __unit37;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(155);
             return @__ctrl;
         }
         
@@ -490,11 +456,9 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "RequiredFieldValidator";
             @__ctrl.ValidationGroup = "Patient";
-            string[] __theArray39 = new string[1];
-            __theArray39[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray39;
-            global::System.Web.UI.WebControls.FontUnit __unit38 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit38;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
         
@@ -506,14 +470,11 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblunmpatient";
             @__ctrl.CssClass = "fieldname";
-            global::System.Web.UI.WebControls.FontUnit __unit40 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit40;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = global::System.Drawing.Color.Red;
-            global::System.Web.UI.WebControls.Unit __unit41 = global::System.Web.UI.WebControls.Unit.Pixel(524);
-            @__ctrl.Width = __unit41;
-            string[] __theArray42 = new string[1];
-            __theArray42[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray42;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(524);
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -528,11 +489,9 @@ namespace ASP {
             @__ctrl.ShowMessageBox = true;
             @__ctrl.ShowSummary = false;
             @__ctrl.ValidationGroup = "Patient";
-            string[] __theArray43 = new string[1];
-            __theArray43[0] = "Verdana";
-            @__ctrl.Font.Names = __theArray43;
-            global::System.Web.UI.WebControls.FontUnit __unit43 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit43;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(8, global::System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
         
@@ -545,10 +504,8 @@ namespace ASP {
             @__ctrl.ID = "subtPatient";
             @__ctrl.ImageUrl = "~/Button/btn_Submit.gif";
             @__ctrl.ValidationGroup = "Patient";
-            global::System.Web.UI.WebControls.Unit __unit44 = global::System.Web.UI.WebControls.Unit.Pixel(24);
-            @__ctrl.Height = __unit44;
-            global::System.Web.UI.WebControls.Unit __unit45 = global::System.Web.UI.WebControls.Unit.Pixel(70);
-            @__ctrl.Width = __unit45;
+            @__ctrl.Height = global::System.Web.UI.WebControls.Unit.Pixel(24);
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(70);
             @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.subtPatient_Click);
             return @__ctrl;
         }
@@ -576,8 +533,7 @@ namespace ASP {
             @__ctrl.CausesValidation = false;
             @__ctrl.CssClass = "font_u";
             @__ctrl.Font.Underline = false;
-            global::System.Web.UI.WebControls.FontUnit __unit47 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit47;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Click += new System.EventHandler(this.LKPatientPrev_Click);
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
@@ -594,11 +550,9 @@ namespace ASP {
             @__ctrl.ID = "LKPatientNext";
             @__ctrl.CausesValidation = false;
             @__ctrl.CssClass = "font_u";
-            global::System.Web.UI.WebControls.Unit __unit48 = global::System.Web.UI.WebControls.Unit.Pixel(54);
-            @__ctrl.Width = __unit48;
+            @__ctrl.Width = global::System.Web.UI.WebControls.Unit.Pixel(54);
             @__ctrl.Font.Underline = false;
-            global::System.Web.UI.WebControls.FontUnit __unit49 = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10, global::System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.Font.Size = __unit49;
+            @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Click += new System.EventHandler(this.LKPatientNext_Click);
             System.Web.UI.IParserAccessor @__parser;
             @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));

@@ -14,9 +14,6 @@ namespace ASP {
     using System.Web.Routing;
     
     
-    using ASP;
-
-    
     public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, System.Web.IHttpHandler {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control878(System.Web.UI.WebControls.ListItemCollection __ctrl) {
@@ -245,7 +242,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control941(System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(239)), ((int)(242)), ((int)(255)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(242)))), ((int)(((byte)(255)))));
             __ctrl.Font.Bold = true;
             __ctrl.ForeColor = System.Drawing.Color.Black;
             __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
@@ -254,10 +251,8 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control942(System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            System.Web.UI.WebControls.FontInfo @__ctrl1 = __ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
         }
         
@@ -274,18 +269,16 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control944(System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(239)), ((int)(242)), ((int)(255)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(242)))), ((int)(((byte)(255)))));
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control945(System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(239)), ((int)(242)), ((int)(255)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(242)))), ((int)(((byte)(255)))));
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(7, System.Web.UI.WebControls.UnitType.Point));
             __ctrl.Font.Bold = false;
-            System.Web.UI.WebControls.FontInfo @__ctrl1 = __ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -344,10 +337,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "gv_visitDT";
             @__ctrl.AutoGenerateColumns = false;
-            System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(9, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.GridLines = System.Web.UI.WebControls.GridLines.Vertical;
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(748, System.Web.UI.WebControls.UnitType.Pixel);
@@ -563,10 +554,8 @@ namespace ASP {
             @__ctrl.ID = "Label5";
             @__ctrl.CssClass = "fieldname";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(10, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Underline = true;
             @__ctrl.ForeColor = System.Drawing.Color.Navy;
@@ -583,12 +572,10 @@ namespace ASP {
             @__ctrl.CssClass = "fieldname";
             @__ctrl.Font.Bold = true;
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(192)), ((int)(0)), ((int)(0)));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(428, System.Web.UI.WebControls.UnitType.Pixel);
-            System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -601,10 +588,8 @@ namespace ASP {
             @__ctrl.ControlToValidate = "txtuser";
             @__ctrl.ErrorMessage = "Enter User Name";
             @__ctrl.ValidationGroup = "CheckAccount";
-            System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }
@@ -630,10 +615,8 @@ namespace ASP {
             @__ctrl.ToolTip = "Check the availability of this username";
             @__ctrl.ValidationGroup = "CheckAccount";
             @__ctrl.Font.Bold = false;
-            System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Check Availability"));
             @__ctrl.Click += new System.EventHandler(this.lkbtnuser_Click);
@@ -661,10 +644,8 @@ namespace ASP {
             @__ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             @__ctrl.ErrorMessage = "Enter UserName";
             @__ctrl.ValidationGroup = "Account";
-            System.Web.UI.WebControls.FontInfo @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl2 = new string[1];
-            @__ctrl2[0] = "Verdana";
-            @__ctrl1.Names = @__ctrl2;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
             return @__ctrl;
         }

@@ -509,10 +509,8 @@ namespace ASP {
         private void __BuildControl__control752(System.Web.UI.WebControls.TableItemStyle __ctrl) {
             __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Middle;
-            System.Web.UI.WebControls.FontInfo __ctrl1 = __ctrl.Font;
-            string[] s = new string[1];
-            s[0] = "Verdana";
-            __ctrl1.Names = s;
+            __ctrl.Font.Names = new string[] {
+                    "Verdana"};
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(System.Web.UI.WebControls.Unit.Point(8));
         }
 

@@ -28,7 +28,7 @@ namespace ASP {
             __ctrl.ApplyStyleSheetSkin(this);
             __ctrl.ID = "lbldocid";
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(12, System.Web.UI.WebControls.UnitType.Point));
-            __ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(192)), ((int)(0)), ((int)(0)));
+            __ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             return __ctrl;
         }
         
@@ -132,7 +132,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control561(System.Web.UI.WebControls.TableItemStyle __ctrl) {
-            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(239)), ((int)(242)), ((int)(255)));
+            __ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(242)))), ((int)(((byte)(255)))));
             __ctrl.Font.Bold = true;
             __ctrl.ForeColor = System.Drawing.Color.Black;
             __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
@@ -144,10 +144,8 @@ namespace ASP {
             __ctrl.ForeColor = System.Drawing.Color.Black;
             __ctrl.HorizontalAlign = System.Web.UI.WebControls.HorizontalAlign.Center;
             __ctrl.VerticalAlign = System.Web.UI.WebControls.VerticalAlign.Top;
-            System.Web.UI.WebControls.FontInfo __fi = __ctrl.Font;
-            string[] s = new string [1] {
+            __ctrl.Font.Names = new string[] {
                     "Verdana"};
-            __fi.Names = s;
             __ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8, System.Web.UI.WebControls.UnitType.Point));
         }
         

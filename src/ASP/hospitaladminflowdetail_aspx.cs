@@ -51,9 +51,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblPending";
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(10D, global::System.Web.UI.WebControls.UnitType.Point));
-            string[] @__fontNames = new string[1];
-            @__fontNames[0] = "Verdana";
-            @__ctrl.Font.Names = @__fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             return @__ctrl;
         }
         
@@ -67,9 +66,8 @@ namespace ASP {
             @__ctrl.Font.Size = new global::System.Web.UI.WebControls.FontUnit(new global::System.Web.UI.WebControls.Unit(9D, global::System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Font.Bold = true;
             @__ctrl.ForeColor = System.Drawing.Color.Brown;
-            string[] @__fontNames = new string[1];
-            @__fontNames[0] = "Verdana";
-            @__ctrl.Font.Names = @__fontNames;
+            @__ctrl.Font.Names = new string[] {
+                    "Verdana"};
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Complete My Profile Later"));
             @__ctrl.Click += new System.EventHandler(this.lkcomplete_later_Click);
