@@ -75,7 +75,7 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.LinkButton __BuildControlInsertLink(string id, string text, bool enabled, System.EventHandler click) {
+        private global::System.Web.UI.WebControls.LinkButton BuildInsertLink(string id, string text, bool enabled, System.EventHandler click) {
             global::System.Web.UI.WebControls.LinkButton @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.LinkButton();
             @__ctrl.ApplyStyleSheetSkin(this);
@@ -89,14 +89,14 @@ namespace ASP {
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private void __BuildControlInsertLinks(System.Web.UI.IParserAccessor @__parser) {
-            this.lkDepartment = this.__BuildControlInsertLink("lkDepartment", "Insert Department", true, new System.EventHandler(this.lkDepartment_Click));
-            this.lkBed = this.__BuildControlInsertLink("lkBed", "Insert Bed", false, new System.EventHandler(this.lkBed_Click));
-            this.lkIndoorDoctor = this.__BuildControlInsertLink("lkIndoorDoctor", "Insert InDoor Doctor", false, new System.EventHandler(this.lkIndoorDoctor_Click));
-            this.lkOutdoorDoctor = this.__BuildControlInsertLink("lkOutdoorDoctor", "Insert OutDoor Doctor", false, new System.EventHandler(this.lkOutdoorDoctor_Click));
-            this.lkAccountUser = this.__BuildControlInsertLink("lkAccountUser", "Create Account User", true, new System.EventHandler(this.lkAccountUser_Click));
-            this.lkPatientUser = this.__BuildControlInsertLink("lkPatientUser", "Create Patient User", true, new System.EventHandler(this.lkPatientUser_Click));
-            this.lkBankInformation = this.__BuildControlInsertLink("lkBankInformation", "Insert Bank Information", true, new System.EventHandler(this.lkBankInformation_Click));
+        private void AddInsertLinks(System.Web.UI.IParserAccessor @__parser) {
+            this.lkDepartment = this.BuildInsertLink("lkDepartment", "Insert Department", true, new System.EventHandler(this.lkDepartment_Click));
+            this.lkBed = this.BuildInsertLink("lkBed", "Insert Bed", false, new System.EventHandler(this.lkBed_Click));
+            this.lkIndoorDoctor = this.BuildInsertLink("lkIndoorDoctor", "Insert InDoor Doctor", false, new System.EventHandler(this.lkIndoorDoctor_Click));
+            this.lkOutdoorDoctor = this.BuildInsertLink("lkOutdoorDoctor", "Insert OutDoor Doctor", false, new System.EventHandler(this.lkOutdoorDoctor_Click));
+            this.lkAccountUser = this.BuildInsertLink("lkAccountUser", "Create Account User", true, new System.EventHandler(this.lkAccountUser_Click));
+            this.lkPatientUser = this.BuildInsertLink("lkPatientUser", "Create Patient User", true, new System.EventHandler(this.lkPatientUser_Click));
+            this.lkBankInformation = this.BuildInsertLink("lkBankInformation", "Insert Bank Information", true, new System.EventHandler(this.lkBankInformation_Click));
             global::System.Web.UI.WebControls.LinkButton[] @__links = new global::System.Web.UI.WebControls.LinkButton[] {
                     this.lkDepartment, this.lkBed, this.lkIndoorDoctor, this.lkOutdoorDoctor, this.lkAccountUser, this.lkPatientUser, this.lkBankInformation};
             for (int @__i = 0; @__i < @__links.Length; @__i++) {
@@ -133,7 +133,7 @@ namespace ASP {
             @__parser.AddParsedSubObject(this.__BuildControllblPending());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
             @__parser.AddParsedSubObject(this.__BuildControllkcomplete_later());
-            this.__BuildControlInsertLinks(@__parser);
+            this.AddInsertLinks(@__parser);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n        "));
             @__parser.AddParsedSubObject(this.__BuildControlMultiView1());
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n    "));
