@@ -35,6 +35,13 @@ def test_empty_department_number_is_refused(signed_in, db):
     assert db.execute("select count(*) from Department where dept_name='Urology'").fetchone()[0] == 0
 
 
+def test_a_failed_insert_says_so(browser, db):
+    browser.sign_in(ka=None)  # no hospital in the session: the insert fails and is rolled back
+    submit_department(browser, "103", "Dermatology")
+    assert browser.text("lblPending") == "Data Not Saved"
+    assert db.execute("select count(*) from Department where dept_no='103'").fetchone()[0] == 0
+
+
 def test_page_opens_on_department_screen_with_indoor_group_ids(browser, db):
     browser.sign_in(hid="77")
     assert browser.visible("TextBox1") and browser.visible("lk_edit_service") and not browser.visible("txtbuiding")

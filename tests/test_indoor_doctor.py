@@ -39,8 +39,9 @@ def test_insert_doctor_stores_the_admin_on_leave(browser, db):
     assert b.form.options["spdrp"] == ["Select Department Name", "Cardiology", "Neurology"]
     b.click_link("drpad", drpad="mlee")
     assert b.text("lbldrname") == "M. Lee" and b.form.fields["drpadunitname"] == "Pharmacy"
-    b.click_image("BtnSubmitDoctor", **dict(DOCTOR, TextBox9=""))
-    assert on_leave(db, "mlee") == [] and b.visible("tblInsertDoctor") and not b.visible("lblmsgAvail")
+    for wrong in ({"TextBox9": ""}, {"TextBox10": "1 2"}):
+        b.click_image("BtnSubmitDoctor", **dict(DOCTOR, **wrong))
+        assert on_leave(db, "mlee") == [] and b.visible("tblInsertDoctor") and not b.visible("lblmsgAvail")
     b.click_image("BtnSubmitDoctor", **DOCTOR)
     assert b.text("lblmsgAvail") == "Successfully"
     assert on_leave(db, "mlee") == [("mlee", "M. Lee", "Acting", "Pharmacy", "2026-03-02", "2026-03-06", 1, "admin")]

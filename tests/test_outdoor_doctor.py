@@ -6,7 +6,7 @@ DOCTOR = {"txtavaildate": "24/07/09 to 29/07/09", "txtdocfees": "500", "txtnopat
 MONDAY, TUESDAY = "gv_visitDT$ctl02$", "gv_visitDT$ctl03$"
 
 
-def create_doctor(browser, db, doctor_id):
+def create_doctor(browser, db, doctor_id, **fields):
     """Signs in (hid 1), gives the hospital an open indoor id and creates the outdoor doctor for it."""
     db.execute("insert into indoor_hp (indoor_id, hid, end_date, active_status) values (?, 1, '1900-01-01 00:00:00', 1)",
                (doctor_id,))
@@ -14,7 +14,7 @@ def create_doctor(browser, db, doctor_id):
     browser.sign_in()
     browser.get(OUTDOOR)
     assert browser.visible("tbl_main") and not browser.visible("tbl_add_day")
-    return browser.click_image("ImageButton1", drp_indoor_id=str(doctor_id), **DOCTOR)
+    return browser.click_image("ImageButton1", drp_indoor_id=str(doctor_id), **dict(DOCTOR, **fields))
 
 
 def add_day(b, row, **times):
@@ -37,6 +37,15 @@ def test_create_outdoor_doctor_shows_its_visiting_days(browser, db):
     assert len(days) == 7 and b.html.count("Add Day</a>") == 7
 
 
+def test_fees_patients_and_check_time_take_numbers_only(browser, db):
+    for doctor_id, wrong in ((904, {"txtdocfees": "5.0.0"}), (905, {"txtnopatient": "1 0"}), (906, {"pchetime": "1 5"})):
+        b = create_doctor(browser, db, doctor_id, **wrong)
+        assert b.visible("tbl_main") and b.text("lblmsgOutDoor") != "Outdoor Doctor Created"
+        assert db.execute("select count(*) from outdoor_doctor where doctor_id = ?", (str(doctor_id),)).fetchone()[0] == 0
+    b = create_doctor(browser, db, 907, txtdocfees="450.5", pchetime="7.5")
+    assert b.text("lblmsgOutDoor") == "Outdoor Doctor Created"
+
+
 def test_add_day_stores_visiting_times_and_the_grid_shows_them(browser, db):
     b = create_doctor(browser, db, 902)
     add_day(b, MONDAY, f_h="09", f_m="30", t_h="12", t_m="00", f_h2="17", f_m2="00", t_h2="19", t_m2="15")
@@ -47,6 +56,7 @@ def test_add_day_stores_visiting_times_and_the_grid_shows_them(browser, db):
                                          " where doctor_id = '902' order by day")]
     assert rows == [(1, "Monday", "09:30", "12:00", "17:00", "19:15"), (1, "Tuesday", "10:00", "11:45", None, None)]
     lists = ("f_h", "f_m", "t_h", "t_m", "f_h2", "f_m2", "t_h2", "t_m2")
+    assert [b.form.options[MONDAY + m][-1] for m in lists[1::2]] == ["59"] * 4
     assert shown(b, MONDAY, *lists) == ["09", "30", "12", "00", "17", "00", "19", "15"]
     assert shown(b, TUESDAY, *lists) == ["10", "00", "11", "45", "Select Hour", "Select Minute", "Select Hour", "Select Minute"]
     # without a whole first time nothing is stored

@@ -1126,9 +1126,6 @@ namespace ASP {
             global::System.Web.UI.WebControls.ListItem @__ctrl61;
             @__ctrl61 = this.__BuildControl__control657();
             __ctrl.Add(@__ctrl61);
-            global::System.Web.UI.WebControls.ListItem @__ctrl62;
-            @__ctrl62 = this.__BuildControl__control658();
-            __ctrl.Add(@__ctrl62);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1317,15 +1314,6 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "59";
             @__ctrl.Text = "59";
-            return @__ctrl;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control658() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "60";
-            @__ctrl.Text = "60";
             return @__ctrl;
         }
 
@@ -2659,15 +2647,6 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "59";
             @__ctrl.Text = "59";
-            return @__ctrl;
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control940() {
-            global::System.Web.UI.WebControls.ListItem @__ctrl;
-            @__ctrl = new global::System.Web.UI.WebControls.ListItem();
-            @__ctrl.Value = "60";
-            @__ctrl.Text = "60";
             return @__ctrl;
         }
 

@@ -501,7 +501,7 @@ namespace ASP {
             __ctrl.Display = System.Web.UI.WebControls.ValidatorDisplay.None;
             __ctrl.ErrorMessage = "Exprience Support  Number Only";
             __ctrl.ID = "RangeValidatorExprience";
-            __ctrl.ValidationExpression = "[0 1 2 3 4 5 6 7 8 9]*";
+            __ctrl.ValidationExpression = "[0-9]*";
             __ctrl.ValidationGroup = "InDoor";
             __ctrl.Font.Names = new string[] {
                     "Verdana"};

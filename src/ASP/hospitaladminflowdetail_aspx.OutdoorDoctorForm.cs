@@ -119,7 +119,7 @@ namespace ASP {
             @__ctrl.Font.Names = new string[] {
                     "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.ValidationExpression = "[0 1 2 3 4 5 6 7 8 9 .]*";
+            @__ctrl.ValidationExpression = "[0-9]*\\.?[0-9]*";
             @__ctrl.ValidationGroup = "OurDoorDoctor";
             return @__ctrl;
         }
@@ -229,7 +229,7 @@ namespace ASP {
             @__ctrl.Font.Names = new string[] {
                     "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.ValidationExpression = "[0 1 2 3 4 5 6 7 8 9]*";
+            @__ctrl.ValidationExpression = "[0-9]*";
             @__ctrl.ValidationGroup = "OurDoorDoctor";
             return @__ctrl;
         }
@@ -336,7 +336,7 @@ namespace ASP {
             @__ctrl.Font.Names = new string[] {
                     "Verdana"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(8D, System.Web.UI.WebControls.UnitType.Point));
-            @__ctrl.ValidationExpression = "[0 1 2 3 4 5 6 7 8 9 .]*";
+            @__ctrl.ValidationExpression = "[0-9]*\\.?[0-9]*";
             @__ctrl.ValidationGroup = "OurDoorDoctor";
             return @__ctrl;
         }

@@ -623,15 +623,6 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 	}
 
 
-	private ListItem __BuildControl__control848()
-	{
-		ListItem ctrl = new ListItem();
-		ctrl.Value = "60";
-		ctrl.Text = "60";
-		return ctrl;
-	}
-
-
 	private void __BuildControl__control786(ListItemCollection __ctrl)
 	{
 		ListItem listitem1 = __BuildControl__control787();
@@ -756,8 +747,6 @@ public partial class hospitaladminflowdetail_aspx : HospitalAdminFlowDetail, Sys
 		__ctrl.Add(listitem60);
 		ListItem listitem61 = __BuildControl__control847();
 		__ctrl.Add(listitem61);
-		ListItem listitem62 = __BuildControl__control848();
-		__ctrl.Add(listitem62);
 	}
 
 

@@ -200,9 +200,6 @@ namespace ASP {
             System.Web.UI.WebControls.ListItem @__ctrl61;
             @__ctrl61 = this.__BuildControl__control939();
             __ctrl.Add(@__ctrl61);
-            System.Web.UI.WebControls.ListItem @__ctrl62;
-            @__ctrl62 = this.__BuildControl__control940();
-            __ctrl.Add(@__ctrl62);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

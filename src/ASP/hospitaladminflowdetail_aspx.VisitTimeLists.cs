@@ -327,14 +327,6 @@ namespace ASP {
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.ListItem __BuildControl__control750() {
-            System.Web.UI.WebControls.ListItem ctrl = new System.Web.UI.WebControls.ListItem();
-            ctrl.Value = "60";
-            ctrl.Text = "60";
-            return ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control688(System.Web.UI.WebControls.ListItemCollection __ctrl) {
             System.Web.UI.WebControls.ListItem __ctrl1 = this.__BuildControl__control689();
             __ctrl.Add(__ctrl1);
@@ -458,8 +450,6 @@ namespace ASP {
             __ctrl.Add(__ctrl60);
             System.Web.UI.WebControls.ListItem __ctrl61 = this.__BuildControl__control749();
             __ctrl.Add(__ctrl61);
-            System.Web.UI.WebControls.ListItem __ctrl62 = this.__BuildControl__control750();
-            __ctrl.Add(__ctrl62);
         }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -95,6 +95,7 @@ public partial class HospitalAdminFlowDetail : System.Web.UI.Page
         }
         catch {
             tnx.Rollback();
+            showMsg("Data Not Saved");
         }
         finally {
             if (cn.State == ConnectionState.Open) {
